@@ -1,0 +1,11 @@
+using Microsoft.Xna.Framework;
+
+namespace RedRobotRevenge
+{
+    /// <summary>
+    /// Currently holds no members.
+    /// </summary>
+    class GameRunner
+    {
+    }
+}
