@@ -13,7 +13,7 @@ public Rectangle rect;
     public float startY;
     public float startSpeed;
 
-    public void setRectangle(float x, float y, float width, float height, bool start)
+    public void setRectangle(float x, float y, float width, float height, bool start = true)
     {
         // The float fields keep fractional positions that the integer Rectangle would truncate, so
         // movement accumulates from these rather than from rect.

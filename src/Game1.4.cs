@@ -14,7 +14,7 @@ namespace RedRobotRevenge
     /// This is the main type for your game.
     /// </summary>
     /// 
-    public class Game1 : Microsoft.Xna.Framework.Game
+    public partial class Game1 : Microsoft.Xna.Framework.Game
     {
         //keeps track of the current window we are working on
         private enum GameState { Menu, Game, Options, LevelSelector, SaveSelect, NewGame, quitComf, mainComf, paused, cut1, cut2, cut3, cut4, Start }

@@ -89,7 +89,6 @@ namespace RedRobotRevenge
         List<int> resolutions = new List<int>();
         int currres = 0;
 
-        private enum GameState { Start, Menu, Cutscene1, Cutscene2, Cutscene3, Cutscene4, Game, LevelSelector, EndGame, DeathCam, paused }//enum creator
         GameState gameState = GameState.Start;
 
         private enum Cutscenes { Cutscene1, Cutscene2, Cutscene3, Cutscene4 }//enum creator

@@ -7,10 +7,8 @@ namespace RedRobotRevenge
     /// Holds one hand-written builder per stage; each builder fills in the Level at index
     /// currentLevel, which must already exist in the level list.
     /// </summary>
-    class LevelSelector
+    partial class LevelSelector
     {
-        int currentLevel;
-        public List<Level> level;
 
 
 
