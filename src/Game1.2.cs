@@ -31,6 +31,7 @@ namespace RedRobotRevenge
             // The player reads keyboard-only mode every frame, so a change made elsewhere takes
             // effect on the next movement update.
             player1.keys = KeysOnly;
+            keys = Keyboard.GetState();
 
             // levelMax is the highest unlocked level. Entering any level above it unlocks that
             // level too.
@@ -88,6 +89,12 @@ namespace RedRobotRevenge
                     pad = GamePad.GetState(PlayerIndex.Four);
 
                     playerIndex = 4;
+                    gameState = GameState.Menu;
+                }
+                // Enter on the keyboard picks keyboard-and-mouse play.
+                if (keys.IsKeyDown(Keys.Enter))
+                {
+                    KeysOnly = true;
                     gameState = GameState.Menu;
                 }
             }
@@ -661,6 +668,13 @@ namespace RedRobotRevenge
 
                     }
 
+                    // In keyboard-and-mouse play the level designer edits the current level.
+                    if (KeysOnly)
+                    {
+                        level.AddPlatforms(levelSelector.level[currentLevel].platforms, cam.getPos(), levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
+                        level.AdjustPlatforms(levelSelector.level[currentLevel].platforms, levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
+                    }
+
                     // T appends the current level's platforms and spikes to a text file as code
                     // lines that rebuild them. Each dump ends with four blank lines.
                     if (keys.IsKeyDown(Keys.T) && oldkeys.IsKeyUp(Keys.T))
@@ -884,7 +898,8 @@ namespace RedRobotRevenge
                     {
                         InitiateLoad();
                         LoadFromDevice();
-
+                        gameState = GameState.paused;
+                        loadSwitch = 1;
                     }
                     else
                     {
@@ -1048,22 +1063,19 @@ namespace RedRobotRevenge
                 }
                 if (menuComf.checkClick() == 0 && KeysOnly)
                 {
-                    this.Exit();
+                    gameState = GameState.paused;
+                    loadSwitch = 2;
                 }
                 if (menuComf.checkClick() == 1 && KeysOnly)
                 {
-                    menu.createButtons();
-                    gameState = GameState.Menu;
-                    menu.selected = 0;
-                    menuComf.selected = 0;
-
+                    gameState = GameState.LevelSelector;
+                    backsound.Play(sfxVol / 50f, 0, 0);
                 }
                 if (!KeysOnly)
                 {
                     if (menuComf.highlightYN(KeysOnly, pad, true) == 0 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
                     {
-                        // Confirming on this pad screen goes through the loader with loadSwitch 2.
-                        // The keyboard Yes exits the game instead.
+                        // Confirming goes through the loader with loadSwitch 2.
                         gameState = GameState.paused;
                         loadSwitch = 2;
                     }
