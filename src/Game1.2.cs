@@ -31,7 +31,6 @@ namespace RedRobotRevenge
             // The player reads keyboard-only mode every frame, so a change made elsewhere takes
             // effect on the next movement update.
             player1.keys = KeysOnly;
-            keys = Keyboard.GetState();
 
             // levelMax is the highest unlocked level. Entering any level above it unlocks that
             // level too.

@@ -35,7 +35,8 @@ namespace Microsoft.Xna.Framework.Media
 
     public sealed class VideoPlayer
     {
-        static VideoPlayer()
+        // A game's Dispose clears the readers, so each player registers again.
+        public VideoPlayer()
         {
             ContentTypeReaderManager.AddTypeCreator("Microsoft.Xna.Framework.Content.VideoReader", () => new VideoStandInReader());
         }

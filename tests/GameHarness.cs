@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 
@@ -18,10 +19,48 @@ namespace RedRobotRevenge.Tests
 
         DrivenGame(Func<DrivenGame, IEnumerable<int>> script) { this.script = script; }
 
-        public static void Play(Func<DrivenGame, IEnumerable<int>> script)
+        /// <summary>
+        /// Plays a script (a static method) in a game of its own, in a child process: one process
+        /// can hold only one game. The child's save folder is a new one, and so is its working
+        /// folder unless one is given.
+        /// </summary>
+        public static void Play(Func<DrivenGame, IEnumerable<int>> script, string workDir = null)
         {
-            using (DrivenGame game = new DrivenGame(script))
-                game.Run();
+            ProcessStartInfo start = new ProcessStartInfo("dotnet");
+            start.ArgumentList.Add("exec");
+            start.ArgumentList.Add(typeof(DrivenGame).Assembly.Location);
+            start.ArgumentList.Add(script.Method.DeclaringType.FullName);
+            start.ArgumentList.Add(script.Method.Name);
+            start.WorkingDirectory = workDir ?? NewFolder();
+            start.Environment["XDG_DATA_HOME"] = NewFolder();
+            start.RedirectStandardError = true;
+            using (Process child = Process.Start(start))
+            {
+                string errors = child.StandardError.ReadToEndAsync().Result;
+                child.WaitForExit();
+                Xunit.Assert.True(child.ExitCode == 0, errors);
+            }
+        }
+
+        public static string NewFolder()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "rrr-" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        public static int Main(string[] args)
+        {
+            MethodInfo method = Type.GetType(args[0]).GetMethod(args[1], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+            try
+            {
+                using (DrivenGame game = new DrivenGame(g => (IEnumerable<int>)method.Invoke(null, new object[] { g })))
+                    game.Run();
+                return 0;
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(e);
+                return 1;
+            }
         }
 
         protected override void Update(GameTime gameTime)
@@ -71,6 +110,15 @@ namespace RedRobotRevenge.Tests
             Xdo("keydown " + key);
             yield return frames;
             Xdo("keyup " + key);
+            yield return 3;
+        }
+
+        /// <summary>Holds a pad's button for a few frames.</summary>
+        public IEnumerable<int> Tap(VirtualPad pad, int button, int frames = 3)
+        {
+            pad.Set(button, true);
+            yield return frames;
+            pad.Set(button, false);
             yield return 3;
         }
 
