@@ -5,6 +5,9 @@ using System.IO;
 using System.Reflection;
 using Microsoft.Xna.Framework;
 
+// One game at a time: they share the X display and its pointer.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace RedRobotRevenge.Tests
 {
     /// <summary>
@@ -97,6 +100,34 @@ namespace RedRobotRevenge.Tests
         public LevelSelector Levels { get { return Get<LevelSelector>("levelSelector"); } }
         public Level Current { get { return Levels.level[Get<int>("currentLevel")]; } }
         public Player Robot { get { return Get<Player>("player1"); } }
+
+        public object Call(string name, params object[] args)
+        {
+            Type[] types = Array.ConvertAll(args, a => a.GetType());
+            return typeof(Game1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, types, null).Invoke(this, args);
+        }
+
+        /// <summary>Puts the player in level n as a pick in level select does.</summary>
+        public void EnterLevel(int n)
+        {
+            Set("currentLevel", n);
+            Levels.populateLevel(n);
+            Robot.setSpawn(Current.spawnLoc);
+            Robot.setRectangle(Current.spawnLoc.X, Current.spawnLoc.Y, 32, 80, false);
+            Get<Camera>("cam").setPos(Current.spawnLoc);
+            SetState("Game");
+        }
+
+        /// <summary>Holds keys down together for some frames (xdotool key names).</summary>
+        public IEnumerable<int> Hold(int frames, params string[] keys)
+        {
+            foreach (string key in keys)
+                Xdo("keydown " + key);
+            yield return frames;
+            foreach (string key in keys)
+                Xdo("keyup " + key);
+            yield return 2;
+        }
 
         public static void Xdo(string args)
         {

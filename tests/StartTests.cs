@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Graphics;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -6,17 +9,34 @@ namespace RedRobotRevenge.Tests
     public class StartTests
     {
         [Fact]
-        public void EnterPicksKeyboardPlayAndOpensTheMenu()
+        public void TheGameOpensOnTheStartScreenWithItsContentLoaded() { DrivenGame.Play(Start); }
+
+        static IEnumerable<int> Start(DrivenGame g)
         {
-            DrivenGame.Play(Script);
+            yield return 1;
+            Assert.Equal("Start", g.State);
+            Assert.Equal(1280, g.Get<GraphicsDeviceManager>("graphics").PreferredBackBufferWidth);
+            Assert.Equal(720, g.GraphicsDevice.PresentationParameters.BackBufferHeight);
+            foreach (string font in new[] { "font", "font2", "font3", "font4", "font5", "font6", "font7" })
+                Assert.True(g.Get<SpriteFont>(font).MeasureString("a b").X > g.Get<SpriteFont>(font).MeasureString("ab").X, font);
+            Assert.Equal(11, g.Get<List<Texture2D>>("titleSpin").Count);
+            Assert.Equal(11, g.Get<List<Texture2D>>("loadScreen").Count);
+            dynamic video = g.Get<object>("cutscene4");
+            Assert.Equal(1.0, (double)video.Duration.TotalSeconds, 1);
+            Assert.Equal(64, (int)video.Width);
+            Assert.NotNull(g.Get<SoundEffect>("backsound"));
+            Assert.Equal("Main", g.Get<Cue>("cue").Name);
         }
 
-        static IEnumerable<int> Script(DrivenGame game)
+        [Fact]
+        public void EnterPicksKeyboardPlayAndOpensTheMenu() { DrivenGame.Play(Enter); }
+
+        static IEnumerable<int> Enter(DrivenGame g)
         {
-            Assert.Equal("Start", game.State);
-            foreach (int w in game.Tap("Return")) yield return w;
-            Assert.Equal("Menu", game.State);
-            Assert.True(game.Get<bool>("KeysOnly"));
+            Assert.Equal("Start", g.State);
+            foreach (int w in g.Tap("Return")) yield return w;
+            Assert.Equal("Menu", g.State);
+            Assert.True(g.Get<bool>("KeysOnly"));
         }
     }
 }
