@@ -15,6 +15,7 @@ namespace RedRobotRevenge.Tests
             string folder = DrivenGame.NewFolder();
             DrivenGame.Play(Dump, folder);
             string[] lines = File.ReadAllLines(Path.Combine(folder, LevelsFile));
+            Directory.Delete(folder, true);
             Assert.Equal(new[] {
                 "level[currentLevel].platforms.Add(new Platform());",
                 "level[currentLevel].platforms[level[currentLevel].platforms.Count - 1].setRectangle(0, 150, 800, 20, true);",

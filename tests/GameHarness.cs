@@ -34,14 +34,24 @@ namespace RedRobotRevenge.Tests
             start.ArgumentList.Add(typeof(DrivenGame).Assembly.Location);
             start.ArgumentList.Add(script.Method.DeclaringType.FullName);
             start.ArgumentList.Add(script.Method.Name);
-            start.WorkingDirectory = workDir ?? NewFolder();
-            start.Environment["XDG_DATA_HOME"] = NewFolder();
+            string data = NewFolder(), work = workDir ?? NewFolder();
+            start.WorkingDirectory = work;
+            start.Environment["XDG_DATA_HOME"] = data;
             start.RedirectStandardError = true;
-            using (Process child = Process.Start(start))
+            try
             {
-                string errors = child.StandardError.ReadToEndAsync().Result;
-                child.WaitForExit();
-                Xunit.Assert.True(child.ExitCode == 0, errors);
+                using (Process child = Process.Start(start))
+                {
+                    string errors = child.StandardError.ReadToEndAsync().Result;
+                    child.WaitForExit();
+                    Xunit.Assert.True(child.ExitCode == 0, errors);
+                }
+            }
+            finally
+            {
+                Directory.Delete(data, true);
+                if (workDir == null)
+                    Directory.Delete(work, true);
             }
         }
 

@@ -106,7 +106,9 @@ namespace RedRobotRevenge.Tests
                 int total = g.Get<int>("totalDeaths");
                 Rectangle at = kind == 2 ? spinner.col : new Rectangle(410, 60, 0, 0);
                 g.Robot.setRectangle(at.X, kind == 4 ? 1200 : at.Y, 32, 80, false);
-                yield return 10;
+                yield return 3;
+                Assert.NotEmpty(g.Robot.ex);
+                yield return 7;
                 Assert.Equal(deaths + 1, level.deathCount);
                 Assert.Equal(total + 1, g.Get<int>("totalDeaths"));
                 Assert.Equal(level.spawnLoc.X, g.Robot.getX());
@@ -118,6 +120,12 @@ namespace RedRobotRevenge.Tests
                 Assert.Equal(deaths + 1, level.deathCount);
                 Assert.InRange(g.Robot.getY(), 70, 71);
             }
+            // the finished level replays the five deaths
+            foreach (int w in Finish(g, 5)) yield return w;
+            yield return 100;
+            DeathCam replay = g.Get<DeathCam>("deathCam");
+            Assert.True(replay.isViewing());
+            Assert.True(replay.getBodyCount() > 0);
         }
 
         static IEnumerable<int> Finish(DrivenGame g, int deaths)

@@ -61,7 +61,7 @@ namespace RedRobotRevenge.Tests
         }
 
         [Fact]
-        public void TheSelectorSavesOnlyOutsideTrialAndOnceASaveWasFound() { DrivenGame.Play(Trial); }
+        public void SavesHappenOnlyOutsideTrialAndOnceASaveWasFound() { DrivenGame.Play(Trial); }
 
         static IEnumerable<int> Trial(DrivenGame g)
         {
@@ -76,6 +76,12 @@ namespace RedRobotRevenge.Tests
             Assert.True(File.Exists(SaveFile));
             g.Call("DeleteSave");
             Assert.False(File.Exists(SaveFile));
+            // leaving a level saves too
+            foreach (int w in g.Tap("Return")) yield return w;
+            g.EnterLevel(1);
+            yield return 5;
+            foreach (int w in g.Tap("Escape")) yield return w;
+            Assert.True(File.Exists(SaveFile));
         }
     }
 }
