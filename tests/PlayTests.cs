@@ -25,6 +25,10 @@ namespace RedRobotRevenge.Tests
             float x = g.Robot.getX();
             foreach (int w in g.Hold(20, "d")) yield return w;
             Assert.True(g.Robot.getX() > x + 50);
+            yield return 30;
+            x = g.Robot.getX();
+            foreach (int w in g.Hold(20, "a")) yield return w;
+            Assert.True(g.Robot.getX() < x - 20);
             DrivenGame.Xdo("keydown w");
             yield return 10;
             Assert.True(g.Robot.getY() < 40);
