@@ -136,7 +136,7 @@ namespace RedRobotRevenge.Tests
             yield return frames;
             foreach (string key in keys)
                 Xdo("keyup " + key);
-            yield return 2;
+            yield return 3;
         }
 
         public static void Xdo(string args)
@@ -148,10 +148,7 @@ namespace RedRobotRevenge.Tests
         /// <summary>Holds a key (an X keysym name) for a few frames.</summary>
         public IEnumerable<int> Tap(string key, int frames = 3)
         {
-            Xdo("keydown " + key);
-            yield return frames;
-            Xdo("keyup " + key);
-            yield return 3;
+            return Hold(frames, key);
         }
 
         /// <summary>Holds a pad's button for a few frames.</summary>
