@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -26,13 +27,13 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Dump(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(1);
             Spike spike = new Spike("Left");
             spike.setRectangle(-300, 40.6f, 30, 57);
             g.Current.spikes.Add(spike);
             yield return 5;
-            foreach (int w in g.Tap("t")) yield return w;
+            foreach (int w in g.Tap(Keys.T)) yield return w;
         }
 
         [Fact]
@@ -40,7 +41,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Design(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(1);
             yield return 60;
             List<Platform> platforms = g.Current.platforms;
@@ -52,23 +53,23 @@ namespace RedRobotRevenge.Tests
             Assert.InRange(added.getY(), 400 - 360 + cam.Y - 2, 400 - 360 + cam.Y + 2);
             Assert.Equal(50, added.getWidth());
             Assert.Equal("SelectedBlank", added.getSprite());
-            foreach (int w in g.Hold(10, "Right")) yield return w;
+            foreach (int w in g.Hold(10, Keys.Right)) yield return w;
             Assert.InRange(added.getWidth(), 60, 80);
-            foreach (int w in g.Tap("o")) yield return w;
+            foreach (int w in g.Tap(Keys.O)) yield return w;
             float x = added.getX();
-            foreach (int w in g.Tap("l")) yield return w;
+            foreach (int w in g.Tap(Keys.L)) yield return w;
             Assert.Equal(x + 8, added.getX());
-            foreach (int w in g.Tap("y")) yield return w;
+            foreach (int w in g.Tap(Keys.Y)) yield return w;
             Assert.Equal("SelectedBlank", platforms[0].getSprite());
             Assert.Equal("Grass", added.getSprite());
-            foreach (int w in g.Tap("u")) yield return w;
-            foreach (int w in g.Tap("BackSpace")) yield return w;
+            foreach (int w in g.Tap(Keys.U)) yield return w;
+            foreach (int w in g.Tap(Keys.Back)) yield return w;
             Assert.Single(platforms);
 
             foreach (int w in g.Click(new Point(900, 300), 3)) yield return w;
             Assert.Single(g.Current.spikes);
-            foreach (int w in g.Tap("space")) yield return w;
-            foreach (int w in g.Tap("Right")) yield return w;
+            foreach (int w in g.Tap(Keys.Space)) yield return w;
+            foreach (int w in g.Tap(Keys.Right)) yield return w;
             Assert.Equal(19 * 2, g.Current.spikes[0].getWidth());
             Assert.Equal(0, g.Get<LevelDesigner>("level").getToggled());
         }

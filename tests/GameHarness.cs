@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Input;
 
 // One game at a time: they share the X display and its pointer.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -18,7 +19,7 @@ namespace RedRobotRevenge.Tests
     {
         readonly Func<DrivenGame, IEnumerable<int>> script;
         IEnumerator<int> steps;
-        int wait;
+        int wait, focusTries;
 
         DrivenGame(Func<DrivenGame, IEnumerable<int>> script) { this.script = script; }
 
@@ -83,9 +84,17 @@ namespace RedRobotRevenge.Tests
                 return;
             if (steps == null)
             {
+                // The script starts once the window has the keyboard focus.
                 Rectangle b = Window.ClientBounds;
                 Xdo("mousemove " + (b.X + 5) + " " + (b.Y + 5));
-                Xdo("search --pid " + Environment.ProcessId + " windowfocus");
+                string window = Xdo("search --onlyvisible --pid " + Environment.ProcessId).Split('\n')[0];
+                if ((window.Length == 0 || Xdo("getwindowfocus") != window) && focusTries++ < 100)
+                {
+                    if (window.Length > 0)
+                        Xdo("windowfocus " + window);
+                    wait = 2;
+                    return;
+                }
                 steps = script(this).GetEnumerator();
                 wait = 3;
                 return;
@@ -128,25 +137,54 @@ namespace RedRobotRevenge.Tests
             SetState("Game");
         }
 
-        /// <summary>Holds keys down together for some frames (xdotool key names).</summary>
-        public IEnumerable<int> Hold(int frames, params string[] keys)
+        static string XName(Keys key)
         {
-            foreach (string key in keys)
-                Xdo("keydown " + key);
+            if (key == Keys.Enter) return "Return";
+            if (key == Keys.Back) return "BackSpace";
+            if (key == Keys.Space) return "space";
+            return key >= Keys.A && key <= Keys.Z ? key.ToString().ToLowerInvariant() : key.ToString();
+        }
+
+        /// <summary>Presses keys and waits until the game sees them: X delivers them a few frames late at times.</summary>
+        public IEnumerable<int> Press(params Keys[] keys)
+        {
+            foreach (Keys key in keys)
+                Xdo("keydown " + XName(key));
+            for (int i = 0; i < 60 && !Array.TrueForAll(keys, Keyboard.GetState().IsKeyDown); i++)
+                yield return 0;
+        }
+
+        public IEnumerable<int> Release(params Keys[] keys)
+        {
+            foreach (Keys key in keys)
+                Xdo("keyup " + XName(key));
+            for (int i = 0; i < 60 && !Array.TrueForAll(keys, Keyboard.GetState().IsKeyUp); i++)
+                yield return 0;
+        }
+
+        /// <summary>Holds keys down together for some frames after the game first sees them.</summary>
+        public IEnumerable<int> Hold(int frames, params Keys[] keys)
+        {
+            foreach (int w in Press(keys)) yield return w;
             yield return frames;
-            foreach (string key in keys)
-                Xdo("keyup " + key);
-            yield return 3;
+            foreach (int w in Release(keys)) yield return w;
+            yield return 2;
         }
 
-        public static void Xdo(string args)
+        public static string Xdo(string args)
         {
-            using (Process p = Process.Start("xdotool", args))
+            ProcessStartInfo start = new ProcessStartInfo("xdotool", args);
+            start.RedirectStandardOutput = true;
+            start.RedirectStandardError = true;
+            using (Process p = Process.Start(start))
+            {
+                string output = p.StandardOutput.ReadToEnd().Trim();
                 p.WaitForExit();
+                return output;
+            }
         }
 
-        /// <summary>Holds a key (an X keysym name) for a few frames.</summary>
-        public IEnumerable<int> Tap(string key, int frames = 3)
+        public IEnumerable<int> Tap(Keys key, int frames = 2)
         {
             return Hold(frames, key);
         }

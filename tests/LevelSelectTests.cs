@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -10,7 +11,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Clicks(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.SetState("LevelSelector");
             yield return 2;
             Menu grid = g.Get<Menu>("levelSelect");
@@ -21,7 +22,7 @@ namespace RedRobotRevenge.Tests
             Assert.Equal(1, g.Get<int>("world"));
 
             g.Set("levelMax", 40);
-            foreach (int w in g.Hold(3, "v", "b")) yield return w;
+            foreach (int w in g.Hold(3, Keys.V, Keys.B)) yield return w;
             Assert.Equal(1, g.Get<int>("levelMax"));
             g.Set("levelMax", 40);
             foreach (int w in g.Click(grid, 30)) yield return w;
@@ -34,10 +35,10 @@ namespace RedRobotRevenge.Tests
             foreach (int w in g.Click(grid, 9)) yield return w;
             Assert.Equal("Game", g.State);
             Assert.Equal(40, g.Get<int>("currentLevel"));
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("LevelSelector", g.State);
 
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("mainComf", g.State);
         }
     }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -14,7 +15,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> MainMenu(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             Menu menu = g.Get<Menu>("menu");
             Cue cue = g.Get<Cue>("cue");
             Assert.Equal("Main", cue.Name);
@@ -24,15 +25,15 @@ namespace RedRobotRevenge.Tests
             Assert.NotEqual(spin, g.Get<int>("spinNum"));
             foreach (int w in g.Click(menu, 1)) yield return w;
             Assert.Equal("Options", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("Menu", g.State);
             foreach (int w in g.Click(menu, 2)) yield return w;
             Assert.Equal("quitComf", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("Menu", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("quitComf", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             foreach (int w in g.Click(menu, 0)) yield return w;
             Assert.Equal("SaveSelect", g.State);
         }
@@ -42,13 +43,13 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> SaveSelect(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 0)) yield return w;
             Menu saves = g.Get<Menu>("saveSelect");
             Assert.False(g.Get<bool>("canSave"));
             foreach (int w in g.Click(saves, 1)) yield return w;
             Assert.Equal("NewGame", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 0)) yield return w;
             foreach (int w in g.Click(saves, 2)) yield return w;
             Assert.Equal("Menu", g.State);
@@ -69,7 +70,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> NewGame(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 0)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("saveSelect"), 1)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("newGame"), 1)) yield return w;
@@ -100,7 +101,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Options(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 1)) yield return w;
             Menu options = g.Get<Menu>("options");
             foreach (int w in g.Click(options, 1)) yield return w;
@@ -143,17 +144,17 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> MainConfirm(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.SetState("LevelSelector");
             yield return 2;
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("mainComf", g.State);
             foreach (int w in g.Click(g.Get<Menu>("menuComf"), 1)) yield return w;
             Assert.Equal("LevelSelector", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("LevelSelector", g.State);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menuComf"), 0)) yield return w;
             Assert.Equal("Menu", g.State);
             Assert.Equal(2, g.Get<int>("loadSwitch"));
@@ -164,7 +165,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> QuitConfirm(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 2)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("quitComf"), 1)) yield return w;
             Assert.Equal("Menu", g.State);
@@ -179,7 +180,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Loader(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             string[] destinations = { null, "LevelSelector", "Menu", "Game" };
             for (int to = 1; to <= 3; to++)
             {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -13,7 +14,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> PlayLevel(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.SetState("LevelSelector");
             yield return 2;
             foreach (int w in g.Click(g.Get<Menu>("levelSelect"), 0)) yield return w;
@@ -23,19 +24,19 @@ namespace RedRobotRevenge.Tests
             yield return 60;
             Assert.InRange(g.Robot.getY(), 70, 71);
             float x = g.Robot.getX();
-            foreach (int w in g.Hold(20, "d")) yield return w;
+            foreach (int w in g.Hold(20, Keys.D)) yield return w;
             Assert.True(g.Robot.getX() > x + 50);
             yield return 30;
             x = g.Robot.getX();
-            foreach (int w in g.Hold(20, "a")) yield return w;
+            foreach (int w in g.Hold(20, Keys.A)) yield return w;
             Assert.True(g.Robot.getX() < x - 20);
-            DrivenGame.Xdo("keydown w");
+            foreach (int w in g.Press(Keys.W)) yield return w;
             yield return 10;
             Assert.True(g.Robot.getY() < 40);
-            DrivenGame.Xdo("keyup w");
+            foreach (int w in g.Release(Keys.W)) yield return w;
             yield return 60;
             Assert.InRange(g.Robot.getY(), 70, 71);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("LevelSelector", g.State);
             Assert.Empty(g.Levels.level[1].platforms);
         }
@@ -45,7 +46,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> AllLevels(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             for (int n = 1; n <= 90; n++)
             {
                 g.Set("world", (n - 1) / 30 + 1);
@@ -60,22 +61,21 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Platforms(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(3);
             yield return 60;
             Assert.InRange(g.Robot.getY(), 70, 71);
             Assert.False(g.Robot.isJumping());
             // the wall at x 550 stops a run to the right
-            DrivenGame.Xdo("keydown d");
+            foreach (int w in g.Press(Keys.D)) yield return w;
             yield return 90;
             Assert.InRange(g.Robot.getX(), 500, 550 - 32);
             // a jump, then a second press in the air against the wall throws the robot off it
-            foreach (int w in g.Tap("w")) yield return w;
-            DrivenGame.Xdo("keydown w");
-            yield return 1;
-            DrivenGame.Xdo("keyup d");
+            foreach (int w in g.Tap(Keys.W)) yield return w;
+            foreach (int w in g.Press(Keys.W)) yield return w;
+            foreach (int w in g.Release(Keys.D)) yield return w;
             yield return 6;
-            DrivenGame.Xdo("keyup w");
+            foreach (int w in g.Release(Keys.W)) yield return w;
             Assert.True(g.Robot.getX() < 500 - 20, "x " + g.Robot.getX());
         }
 
@@ -84,7 +84,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Hazards(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(1);
             yield return 60;
             Level level = g.Current;
@@ -146,7 +146,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Stars(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             // level 9: 3 stars up to 4 deaths, 2 up to 7, else 1
             int[] deaths = { 8, 7, 4, 8 };
             int[] stars = { 1, 2, 3, 3 };
@@ -157,7 +157,7 @@ namespace RedRobotRevenge.Tests
                 foreach (int w in Finish(g, deaths[i])) yield return w;
                 Assert.Equal(stars[i], g.Current.stars);
                 Assert.Equal(10, g.Get<int>("levelMax"));
-                foreach (int w in g.Tap("Escape")) yield return w;
+                foreach (int w in g.Tap(Keys.Escape)) yield return w;
                 Assert.Equal(0, g.Levels.level[9].deathCount);
             }
         }
@@ -167,25 +167,25 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> MoveOn(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(8);
             yield return 30;
             foreach (int w in Finish(g, 0)) yield return w;
             Assert.Equal(3, g.Current.stars);
-            foreach (int w in g.Tap("x")) yield return w;
+            foreach (int w in g.Tap(Keys.X)) yield return w;
             Assert.Equal("Game", g.State);
             Assert.Equal(9, g.Get<int>("currentLevel"));
             Assert.NotEmpty(g.Current.platforms);
             yield return 30;
             foreach (int w in Finish(g, 0)) yield return w;
-            foreach (int w in g.Tap("x")) yield return w;
+            foreach (int w in g.Tap(Keys.X)) yield return w;
             Assert.Equal(10, g.Get<int>("currentLevel"));
             Assert.Equal(3, g.Get<int>("loadSwitch"));
             Assert.Equal("Game", g.State);
             g.EnterLevel(30);
             yield return 30;
             foreach (int w in Finish(g, 0)) yield return w;
-            foreach (int w in g.Tap("x")) yield return w;
+            foreach (int w in g.Tap(Keys.X)) yield return w;
             Assert.Equal(31, g.Get<int>("levelMax"));
             Assert.StartsWith("cut2", g.State);
         }
@@ -195,7 +195,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> MachinePart(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             LevelSelector probe = new LevelSelector();
             for (int i = 0; i < 100; i++)
                 probe.level.Add(new Level());
@@ -224,7 +224,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Music(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             Assert.Equal("Main", g.Get<Cue>("cue").Name);
             g.EnterLevel(1);
             yield return 40;
@@ -238,7 +238,7 @@ namespace RedRobotRevenge.Tests
             Assert.Equal("Cliff2", g.Get<Cue>("cue").Name);
             Assert.True(g.Get<Cue>("cue").IsPlaying);
             Assert.Equal(0.25f, MenuTests.MusicVolume(g), 3);
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.Equal("Main", g.Get<Cue>("cue").Name);
             Assert.True(g.Get<Cue>("cue").IsPlaying);
             Assert.Equal(0.5f, MenuTests.MusicVolume(g), 3);
@@ -249,7 +249,7 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Bands(DrivenGame g)
         {
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(1);
             yield return 1;
             int[] worlds = { 1, 1, 1, 1, 2, 2, 2, 3, 3, 3 };

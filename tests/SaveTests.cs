@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using Microsoft.Xna.Framework.GamerServices;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -77,10 +78,10 @@ namespace RedRobotRevenge.Tests
             g.Call("DeleteSave");
             Assert.False(File.Exists(SaveFile));
             // leaving a level saves too
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             g.EnterLevel(1);
             yield return 5;
-            foreach (int w in g.Tap("Escape")) yield return w;
+            foreach (int w in g.Tap(Keys.Escape)) yield return w;
             Assert.True(File.Exists(SaveFile));
         }
     }

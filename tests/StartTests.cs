@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Audio;
 using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -34,7 +35,7 @@ namespace RedRobotRevenge.Tests
         static IEnumerable<int> Enter(DrivenGame g)
         {
             Assert.Equal("Start", g.State);
-            foreach (int w in g.Tap("Return")) yield return w;
+            foreach (int w in g.Tap(Keys.Enter)) yield return w;
             Assert.Equal("Menu", g.State);
             Assert.True(g.Get<bool>("KeysOnly"));
         }
