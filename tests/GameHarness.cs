@@ -189,13 +189,25 @@ namespace RedRobotRevenge.Tests
             return Hold(frames, key);
         }
 
-        /// <summary>Holds a pad's button for a few frames.</summary>
+        /// <summary>Plugs pads in and waits until the game has them all, as pads one, two and on.</summary>
+        public IEnumerable<int> PlugIn(VirtualPad[] pads)
+        {
+            for (int i = 0; i < pads.Length; i++)
+                pads[i] = new VirtualPad((PlayerIndex)i);
+            for (int i = 0; i < 120 && !GamePad.GetState((PlayerIndex)(pads.Length - 1)).IsConnected; i++)
+                yield return 0;
+        }
+
+        /// <summary>Holds a pad's button for a few frames after the game first sees it.</summary>
         public IEnumerable<int> Tap(VirtualPad pad, int button, int frames = 3)
         {
-            pad.Set(button, true);
-            yield return frames;
-            pad.Set(button, false);
-            yield return 3;
+            foreach (bool down in new[] { true, false })
+            {
+                pad.Set(button, down);
+                for (int i = 0; i < 60 && GamePad.GetState(pad.Index).IsButtonDown(VirtualPad.Names[button]) != down; i++)
+                    yield return 0;
+                yield return down ? frames : 3;
+            }
         }
 
         /// <summary>Clicks a button of the window at a point in its client area, then moves the pointer off.</summary>

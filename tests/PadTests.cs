@@ -11,9 +11,9 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> SecondPad(DrivenGame g)
         {
-            VirtualPad one = new VirtualPad();
-            VirtualPad two = new VirtualPad();
-            yield return 3;
+            VirtualPad[] pads = new VirtualPad[2];
+            foreach (int w in g.PlugIn(pads)) yield return w;
+            VirtualPad one = pads[0], two = pads[1];
             foreach (int w in g.Tap(two, VirtualPad.Start)) yield return w;
             Assert.Equal("Menu", g.State);
             Assert.Equal(2, g.Get<int>("playerIndex"));
@@ -30,8 +30,9 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Menus(DrivenGame g)
         {
-            VirtualPad pad = new VirtualPad();
-            yield return 3;
+            VirtualPad[] pads = new VirtualPad[1];
+            foreach (int w in g.PlugIn(pads)) yield return w;
+            VirtualPad pad = pads[0];
             foreach (int w in g.Tap(pad, VirtualPad.Start)) yield return w;
             foreach (int w in g.Tap(pad, VirtualPad.Down)) yield return w;
             Assert.Equal(1, g.Get<Menu>("menu").selected);
@@ -60,8 +61,9 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Skip(DrivenGame g)
         {
-            VirtualPad pad = new VirtualPad();
-            yield return 3;
+            VirtualPad[] pads = new VirtualPad[1];
+            foreach (int w in g.PlugIn(pads)) yield return w;
+            VirtualPad pad = pads[0];
             foreach (int w in g.Tap(pad, VirtualPad.Start)) yield return w;
             g.SetState("cut3");
             yield return 5;
@@ -75,8 +77,9 @@ namespace RedRobotRevenge.Tests
 
         static IEnumerable<int> Levels(DrivenGame g)
         {
-            VirtualPad pad = new VirtualPad();
-            yield return 3;
+            VirtualPad[] pads = new VirtualPad[1];
+            foreach (int w in g.PlugIn(pads)) yield return w;
+            VirtualPad pad = pads[0];
             foreach (int w in g.Tap(pad, VirtualPad.Start)) yield return w;
             g.Set("levelMax", 3);
             g.SetState("LevelSelector");
@@ -90,9 +93,7 @@ namespace RedRobotRevenge.Tests
             Assert.NotEmpty(g.Current.platforms);
             float x = g.Robot.getX();
             yield return 40;
-            pad.Set(VirtualPad.Right, true);
-            yield return 20;
-            pad.Set(VirtualPad.Right, false);
+            foreach (int w in g.Tap(pad, VirtualPad.Right, 20)) yield return w;
             Assert.True(g.Robot.getX() > x + 50);
             foreach (int w in g.Tap(pad, VirtualPad.B)) yield return w;
             Assert.Equal("LevelSelector", g.State);
