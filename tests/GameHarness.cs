@@ -210,18 +210,27 @@ namespace RedRobotRevenge.Tests
             }
         }
 
-        /// <summary>Clicks a button of the window at a point in its client area, then moves the pointer off.</summary>
-        public IEnumerable<int> Click(Point at, int button = 1)
+        /// <summary>Moves the pointer to a point of the window and waits until the game sees it there.</summary>
+        public IEnumerable<int> Point(Point at)
         {
             Rectangle b = Window.ClientBounds;
             Xdo("mousemove " + (b.X + at.X) + " " + (b.Y + at.Y));
-            yield return 2;
-            Xdo("mousedown " + button);
-            yield return 3;
-            Xdo("mouseup " + button);
-            yield return 2;
-            Xdo("mousemove " + (b.X + 5) + " " + (b.Y + 5));
-            yield return 2;
+            for (int i = 0; i < 60 && Mouse.GetState().Position != at; i++)
+                yield return 0;
+        }
+
+        /// <summary>Clicks a mouse button at a point of the window, each step seen by the game, then moves the pointer off.</summary>
+        public IEnumerable<int> Click(Point at, int button = 1)
+        {
+            foreach (int w in Point(at)) yield return w;
+            foreach (bool down in new[] { true, false })
+            {
+                Xdo((down ? "mousedown " : "mouseup ") + button);
+                for (int i = 0; i < 60 && ((button == 1 ? Mouse.GetState().LeftButton : Mouse.GetState().RightButton) == ButtonState.Pressed) != down; i++)
+                    yield return 0;
+                yield return 2;
+            }
+            foreach (int w in Point(new Point(5, 5))) yield return w;
         }
 
         public IEnumerable<int> Click(Menu menu, int index)
