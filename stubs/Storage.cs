@@ -22,12 +22,18 @@ namespace Microsoft.Xna.Framework.Storage
 
         public bool IsConnected { get { return true; } }
 
-        public static IAsyncResult BeginShowSelector(AsyncCallback callback, object state)
+        // Everything here completes at once: the result is handed to the callback straight away.
+        static IAsyncResult Complete(object value, AsyncCallback callback, object state)
         {
-            StorageResult result = new StorageResult { Value = machine, AsyncState = state };
+            StorageResult result = new StorageResult { Value = value, AsyncState = state };
             if (callback != null)
                 callback(result);
             return result;
+        }
+
+        public static IAsyncResult BeginShowSelector(AsyncCallback callback, object state)
+        {
+            return Complete(machine, callback, state);
         }
 
         public static StorageDevice EndShowSelector(IAsyncResult result)
@@ -40,10 +46,7 @@ namespace Microsoft.Xna.Framework.Storage
             string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData,
                 Environment.SpecialFolderOption.Create), typeof(StorageDevice).Assembly.GetName().Name, displayName);
             Directory.CreateDirectory(folder);
-            StorageResult result = new StorageResult { Value = new StorageContainer(folder), AsyncState = state };
-            if (callback != null)
-                callback(result);
-            return result;
+            return Complete(new StorageContainer(folder), callback, state);
         }
 
         public StorageContainer EndOpenContainer(IAsyncResult result)
