@@ -697,8 +697,7 @@ namespace RedRobotRevenge
                     Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
                     if (rect.Intersects(buttons[i].getRectangle()))
                     {
-                        // oldmouse is updated before the early return here, unlike checkClick,
-                        // which returns without updating it.
+                        // Only one call a frame, so oldmouse is updated before returning.
                         oldmouse = mouse;
                         return i;
                     }
@@ -711,7 +710,11 @@ namespace RedRobotRevenge
         public int checkClick()
         {
             mouse = Mouse.GetState();
-            if (mouse.LeftButton == ButtonState.Released && oldmouse.LeftButton == ButtonState.Pressed)
+            // A hit returns before oldmouse is updated, so that each call of the frame sees it; a
+            // handler that acts on it clears click, which holds until the next press.
+            if (mouse.LeftButton == ButtonState.Pressed)
+                click = true;
+            if (click && mouse.LeftButton == ButtonState.Released && oldmouse.LeftButton == ButtonState.Pressed)
             {
                 for (int i = 0; i < buttons.Count; i++)
                 {

@@ -219,8 +219,8 @@ namespace RedRobotRevenge.Tests
                 yield return 0;
         }
 
-        /// <summary>Clicks a mouse button at a point of the window, each step seen by the game, then moves the pointer off.</summary>
-        public IEnumerable<int> Click(Point at, int button = 1)
+        /// <summary>Clicks a mouse button at a point of the window, each step seen by the game, then moves the pointer off after some frames.</summary>
+        public IEnumerable<int> Click(Point at, int button = 1, int linger = 2)
         {
             foreach (int w in Point(at)) yield return w;
             foreach (bool down in new[] { true, false })
@@ -228,14 +228,14 @@ namespace RedRobotRevenge.Tests
                 Xdo((down ? "mousedown " : "mouseup ") + button);
                 for (int i = 0; i < 60 && ((button == 1 ? Mouse.GetState().LeftButton : Mouse.GetState().RightButton) == ButtonState.Pressed) != down; i++)
                     yield return 0;
-                yield return 2;
+                yield return down ? 2 : linger;
             }
             foreach (int w in Point(new Point(5, 5))) yield return w;
         }
 
-        public IEnumerable<int> Click(Menu menu, int index)
+        public IEnumerable<int> Click(Menu menu, int index, int linger = 2)
         {
-            return Click(menu.buttons[index].getRectangle().Center);
+            return Click(menu.buttons[index].getRectangle().Center, 1, linger);
         }
     }
 }

@@ -104,12 +104,12 @@ namespace RedRobotRevenge.Tests
             foreach (int w in g.Tap(Keys.Enter)) yield return w;
             foreach (int w in g.Click(g.Get<Menu>("menu"), 1)) yield return w;
             Menu options = g.Get<Menu>("options");
-            foreach (int w in g.Click(options, 1)) yield return w;
-            int sfx = g.Get<int>("sfxVol");
-            Assert.InRange(sfx, 6, 10);
-            Assert.Equal(sfx, (int)DrivenGame.Of(g.Get<Menu>("menu"), "sfxVol"));
-            foreach (int w in g.Click(options, 0)) yield return w;
-            Assert.True(g.Get<int>("sfxVol") < sfx);
+            // one click steps once, with the pointer left on the button for a second
+            foreach (int w in g.Click(options, 1, 60)) yield return w;
+            Assert.Equal(6, g.Get<int>("sfxVol"));
+            Assert.Equal(6, (int)DrivenGame.Of(g.Get<Menu>("menu"), "sfxVol"));
+            foreach (int w in g.Click(options, 0, 60)) yield return w;
+            Assert.Equal(5, g.Get<int>("sfxVol"));
             for (int i = 0; i < 10; i++)
                 foreach (int w in g.Click(options, 0)) yield return w;
             Assert.Equal(1, g.Get<int>("sfxVol"));
@@ -117,10 +117,11 @@ namespace RedRobotRevenge.Tests
                 foreach (int w in g.Click(options, 1)) yield return w;
             Assert.Equal(10, g.Get<int>("sfxVol"));
 
-            foreach (int w in g.Click(options, 2)) yield return w;
-            int music = g.Get<int>("musicVol");
-            Assert.InRange(music, 1, 4);
-            Assert.Equal(music / 10f, MusicVolume(g), 3);
+            foreach (int w in g.Click(options, 2, 60)) yield return w;
+            Assert.Equal(4, g.Get<int>("musicVol"));
+            Assert.Equal(.4f, MusicVolume(g), 3);
+            foreach (int w in g.Click(options, 3, 60)) yield return w;
+            Assert.Equal(5, g.Get<int>("musicVol"));
             for (int i = 0; i < 10; i++)
                 foreach (int w in g.Click(options, 2)) yield return w;
             Assert.Equal(1, g.Get<int>("musicVol"));
