@@ -180,8 +180,8 @@ namespace RedRobotRevenge
 
         public void beginViewing(List<Platform> platforms)
         {
-            // Platforms are reset only on the first call so a replay already under way keeps its
-            // positions.
+            // Platforms are reset, and the replay's last body added, only on the first call so a
+            // replay already under way keeps its positions and bodies.
             if (!isViewing())
             {
                 for (int i = 0; i < platforms.Count; i++)
@@ -191,8 +191,8 @@ namespace RedRobotRevenge
                     platforms[i].setSpeed((int)platforms[i].startSpeed, false);
 
                 }
+                setViewing(true);
             }
-            setViewing(true);
         }
 
         public void clearPositions()

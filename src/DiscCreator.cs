@@ -53,9 +53,7 @@ namespace RedRobotRevenge
                     else
                     {
                         moveCount = 0;
-                        // Width and height are passed as getHeight then getWidth, which swaps them
-                        // for non-square emitters.
-                        rect = new Rectangle((int)startX, (int)startY, (int)getHeight(), (int)getWidth());
+                        rect = new Rectangle((int)startX, (int)startY, (int)getWidth(), (int)getHeight());
                     }
                 }
             }
@@ -77,13 +75,13 @@ namespace RedRobotRevenge
                     else
                     {
                         moveCount = 0;
-                        rect = new Rectangle((int)startX, (int)startY, (int)getHeight(), (int)getWidth());
+                        rect = new Rectangle((int)startX, (int)startY, (int)getWidth(), (int)getHeight());
                     }
                 }
             }
 
-            // A four-leg loop of 75 frames each. Only X is reset at the end, and both vertical
-            // legs move up.
+            // A four-leg loop of 75 frames each: left, up, right, down, then a snap back to the
+            // start.
             if (dir == "Boss3l" || dir == "Boss3r" || dir == "Boss3d")
             {
                 if (moveCount < 75)
@@ -109,13 +107,13 @@ namespace RedRobotRevenge
                         {
                             if (moveCount < 301)
                             {
-                                rect.Y -= 4;
+                                rect.Y += 4;
                                 moveCount++;
                             }
                             else
                             {
                                 moveCount = 0;
-                                rect = new Rectangle((int)startX, rect.Y, (int)getHeight(), (int)getWidth());
+                                rect = new Rectangle((int)startX, (int)startY, (int)getWidth(), (int)getHeight());
                             }
                         }
                     }

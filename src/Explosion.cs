@@ -14,9 +14,9 @@ namespace RedRobotRevenge
             // A new Random per explosion is seeded from the clock, so explosions created in the
             // same tick produce identical debris.
             Random r = new Random();
-            // The bound is redrawn on every pass, so the piece count varies around 20 to 23 rather
-            // than being fixed once.
-            for (int i = 0; i < r.Next(4) + 20; i++)
+            // The piece count is drawn once, 20 to 23.
+            int pieces = r.Next(4) + 20;
+            for (int i = 0; i < pieces; i++)
             {
                 int type = r.Next(4);
                 // Each offset lies in -8 to 7, so pieces spread slightly more to the left and up

@@ -90,8 +90,9 @@ namespace RedRobotRevenge
                     playerIndex = 4;
                     gameState = GameState.Menu;
                 }
-                // Enter on the keyboard picks keyboard-and-mouse play.
-                if (keys.IsKeyDown(Keys.Enter))
+                // Enter on the keyboard picks keyboard-and-mouse play, unless a pad was picked in
+                // this same frame.
+                if (keys.IsKeyDown(Keys.Enter) && gameState == GameState.Start)
                 {
                     KeysOnly = true;
                     gameState = GameState.Menu;
@@ -253,8 +254,8 @@ namespace RedRobotRevenge
                             player1.updateMovement(PlayerIndex.Four, levelSelector.level[currentLevel].platforms, levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator, levelSelector.level[currentLevel].spinDeaths, levelSelector.level[currentLevel].Vspikes, levelSelector.level[currentLevel].fallPlatforms, levelSelector.level[currentLevel].saws, deathCam.isViewing(), Content.Load<Texture2D>("Spike"), Content.Load<Texture2D>("BlankTexture"), Content.Load<Texture2D>("Saw"));
                         }
 
-                        // In keyboard-only mode, the player is driven as PlayerIndex.One in
-                        // addition to any pad branch above.
+                        // In keyboard-only mode, the player is driven as PlayerIndex.One. The Start
+                        // screen picks either a pad or the keyboard, so no pad branch above runs then.
                         if (KeysOnly)
                         {
                             player1.updateMovement(PlayerIndex.One, levelSelector.level[currentLevel].platforms, levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator, levelSelector.level[currentLevel].spinDeaths, levelSelector.level[currentLevel].Vspikes, levelSelector.level[currentLevel].fallPlatforms, levelSelector.level[currentLevel].saws, deathCam.isViewing(), Content.Load<Texture2D>("Spike"), Content.Load<Texture2D>("BlankTexture"), Content.Load<Texture2D>("Saw"));
@@ -678,8 +679,10 @@ namespace RedRobotRevenge
                     // lines that rebuild them. Each dump ends with four blank lines.
                     if (keys.IsKeyDown(Keys.T) && oldkeys.IsKeyUp(Keys.T))
                     {
-                        // Open a StreamWriter for writing to the specified file.
-                        StreamWriter outputFile = new StreamWriter("C:\\Users\\Owner\\Documents\\Visual Studio 2010\\Projects\\RedRobotRevenge\\RedRobotRevenge\\RedRobotRevengeContent\\levels.txt", true);
+                        // Open a StreamWriter for writing to the author's content folder where it
+                        // exists, else to levels.txt in the working folder.
+                        string levelsPath = "C:\\Users\\Owner\\Documents\\Visual Studio 2010\\Projects\\RedRobotRevenge\\RedRobotRevenge\\RedRobotRevengeContent\\levels.txt";
+                        StreamWriter outputFile = new StreamWriter(Directory.Exists(Path.GetDirectoryName(levelsPath)) ? levelsPath : "levels.txt", true);
 
                         try
                         {

@@ -677,6 +677,7 @@ namespace RedRobotRevenge
                     // was but still takes max and totalDeaths from the file.
                     totalProgress = (int)(((double)holders / (double)355) * 100);
                 }
+                else container.Dispose();
             }
         }
 
@@ -738,12 +739,15 @@ namespace RedRobotRevenge
                 // from the file.
                 totalProgress = (int)(((double)holders / (double)355) * 100);
             }
+            else container.Dispose();
         }
         public void loadGame()
         {
             // Unload drops every asset from this ContentManager. LoadContent must reload them
-            // before anything is drawn with the old references.
+            // before anything is drawn with the old references. It also makes a new sprite batch,
+            // so the old one is released first.
             Content.Unload();
+            spriteBatch.Dispose();
             LoadContent();
         }
         /// <summary>

@@ -45,9 +45,9 @@ namespace RedRobotRevenge
         {
             for (int i = 0; i < animals.Count; i++)
             {
-                // Both halves of this test check X, so only horizontal distance starts an animal
-                // moving. Once set, moving is never cleared here.
-                if (Math.Abs(animals[i].getX() - playerPos.X) < 300 && Math.Abs(animals[i].getX() - playerPos.X) < 300)
+                // A player within 300 in both X and Y starts an animal moving. Once set, moving is
+                // never cleared here.
+                if (Math.Abs(animals[i].getX() - playerPos.X) < 300 && Math.Abs(animals[i].getY() - playerPos.Y) < 300)
                 {
                     animals[i].moving = true;
                 }

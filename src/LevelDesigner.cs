@@ -77,12 +77,16 @@ namespace RedRobotRevenge
             
 
 
+            // A selection left from a larger level, or at -1 after the last item was removed, moves
+            // to the first item.
+            if (toggled < 0 || toggled >= (spikeSelect ? spikes.Count : platforms.Count)) toggled = 0;
+
             // Switching between platform and spike mode resets the selection to index 0, so it is
             // never left pointing at the other list. The outgoing platform's highlight is cleared
-            // first.
+            // first, when there is one.
             if (keys.IsKeyDown(Keys.Space) && oldkeys.IsKeyUp(Keys.Space))
             {
-                if (!spikeSelect) platforms[toggled].setSprite("Grass");
+                if (!spikeSelect && platforms.Count > 0) platforms[toggled].setSprite("Grass");
                 toggled = 0;
                 spikeSelect = !spikeSelect;
 
@@ -290,7 +294,7 @@ namespace RedRobotRevenge
 
                         if (keys.IsKeyDown(Keys.Up) && oldkeys.IsKeyUp(Keys.Up))
                         {
-                            if (spikes[toggled].rectH > 20)
+                            if (spikes[toggled].rectH > 37)
                                 spikes[toggled].setRectangle(spikes[toggled].rectX, spikes[toggled].rectY, spikes[toggled].rectW, spikes[toggled].rectH - 19, false);
                         }
 

@@ -11,9 +11,9 @@ namespace RedRobotRevenge
         public PlatExplosion(int x, int y)
         {
             Random rand = new Random();
-            // The bound is drawn again on every iteration, so the piece count changes as the loop
-            // runs rather than being fixed at 5 to 8.
-            for (int i = 0; i < rand.Next(4) + 5; i++)
+            // The piece count is drawn once, 5 to 8.
+            int pieces = rand.Next(4) + 5;
+            for (int i = 0; i < pieces; i++)
             {
                 // Horizontal speed is -5 to 4, vertical speed 0 to 3; each piece is 7 to 10 pixels
                 // square.

@@ -63,10 +63,9 @@ namespace RedRobotRevenge
         public Rectangle getRectangle()
         {
             // The 90 by 90 lethal box follows a point on a circle around the sprite, so it moves
-            // with rotation. Note the Sin term divides by 185, not 180. At rotation 0 the X offset
-            // is cos(176 degrees) * 133 + 168, about 35.
+            // with rotation. At rotation 0 the X offset is cos(176 degrees) * 133 + 168, about 35.
             col = new Rectangle((int)(rectX + Math.Cos((rotation + 176) * (Math.PI / 180)) * 133 + 168),
-                (int)(rectY + Math.Sin((rotation + 176) * (Math.PI / 185)) * 130 + 160), 90, 90); //collision box for death updates according to the cos/sin theory based on rotation
+                (int)(rectY + Math.Sin((rotation + 176) * (Math.PI / 180)) * 130 + 160), 90, 90); //collision box for death updates according to the cos/sin theory based on rotation
 
             // Side effect: col is refreshed, while the return value is still the unrotated sprite
             // bounds.

@@ -8,14 +8,12 @@ namespace RedRobotRevenge.Tests
 {
     public class DesignerTests
     {
-        const string LevelsFile = "C:\\Users\\Owner\\Documents\\Visual Studio 2010\\Projects\\RedRobotRevenge\\RedRobotRevenge\\RedRobotRevengeContent\\levels.txt";
-
         [Fact]
         public void TAppendsTheLevelsPlatformsAndSpikesAsLevelCode()
         {
             string folder = DrivenGame.NewFolder();
             DrivenGame.Play(Dump, folder);
-            string[] lines = File.ReadAllLines(Path.Combine(folder, LevelsFile));
+            string[] lines = File.ReadAllLines(Path.Combine(folder, "levels.txt"));
             Directory.Delete(folder, true);
             Assert.Equal(new[] {
                 "level[currentLevel].platforms.Add(new Platform());",
@@ -72,6 +70,14 @@ namespace RedRobotRevenge.Tests
             foreach (int w in g.Tap(Keys.Right)) yield return w;
             Assert.Equal(19 * 2, g.Current.spikes[0].getWidth());
             Assert.Equal(0, g.Get<LevelDesigner>("level").getToggled());
+            // Space right after the last platform is removed, and a selection left from a larger level
+            foreach (Keys key in new[] { Keys.Space, Keys.Back, Keys.Space, Keys.Space })
+                foreach (int w in g.Tap(key)) yield return w;
+            g.EnterLevel(2);
+            foreach (int w in g.Tap(Keys.Y)) yield return w;
+            g.EnterLevel(1);
+            foreach (int w in g.Tap(Keys.Right)) yield return w;
+            Assert.True(g.Current.platforms[0].getWidth() > 800);
         }
     }
 }

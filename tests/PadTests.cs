@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Microsoft.Xna.Framework.Input;
 using Xunit;
 
 namespace RedRobotRevenge.Tests
@@ -14,7 +15,15 @@ namespace RedRobotRevenge.Tests
             VirtualPad[] pads = new VirtualPad[2];
             foreach (int w in g.PlugIn(pads)) yield return w;
             VirtualPad one = pads[0], two = pads[1];
+            // Start and Enter held on the Start screen in the same frame: the pad wins
+            g.Get<Menu>("menu").createButtons();
+            g.SetState("Menu");
+            foreach (int w in g.Press(Keys.Enter)) yield return w;
+            two.Set(VirtualPad.Start, true);
+            yield return 3;
+            g.SetState("Start");
             foreach (int w in g.Tap(two, VirtualPad.Start)) yield return w;
+            foreach (int w in g.Release(Keys.Enter)) yield return w;
             Assert.Equal("Menu", g.State);
             Assert.Equal(2, g.Get<int>("playerIndex"));
             Assert.False(g.Get<bool>("KeysOnly"));

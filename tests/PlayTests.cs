@@ -124,6 +124,19 @@ namespace RedRobotRevenge.Tests
                 Assert.Equal(deaths + 1, level.deathCount);
                 Assert.InRange(g.Robot.getY(), 70, 71);
             }
+            // the spinner's lethal box goes round a circle: half a turn apart it mirrors about the centre
+            spinner.rotation = 4;
+            spinner.getRectangle();
+            int y = spinner.col.Y;
+            spinner.rotation = 184;
+            spinner.getRectangle();
+            Assert.InRange(y + spinner.col.Y - 2 * (-200 + 160), -2, 2);
+            // a Boss3 shooter goes left, up, right and down, and is back where it began
+            DiscCreator boss = new DiscCreator("Boss3l", 0, 120);
+            boss.setRectangle(500, -300, 25, 25, true);
+            for (int i = 0; i < 302; i++)
+                boss.updateMovement();
+            Assert.Equal(new Rectangle(500, -300, 25, 25), boss.getRectangle());
             // the finished level replays the five deaths
             foreach (int w in Finish(g, 5)) yield return w;
             yield return 100;
