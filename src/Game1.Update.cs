@@ -932,7 +932,7 @@ namespace RedRobotRevenge
                         saveSelect.selected = 1;
                         choose.Play(sfxVol / 50f, 0, 0);
                     }
-                    if (saveSelect.hightlightSave(KeysOnly, pad, true) == 0 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
+                    if (saveSelect.highlightSave(KeysOnly, pad, true) == 0 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
                     {
                         if (device != null && device.IsConnected)
                         {
@@ -949,7 +949,7 @@ namespace RedRobotRevenge
                         }
                     }
 
-                    if (saveSelect.hightlightSave(KeysOnly, pad, true) == 1 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
+                    if (saveSelect.highlightSave(KeysOnly, pad, true) == 1 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
                     {
 
                         newGame.createButtons3();
@@ -958,7 +958,7 @@ namespace RedRobotRevenge
                         choose.Play(sfxVol / 50f, 0, 0);
                     }
 
-                    if (saveSelect.hightlightSave(KeysOnly, pad, true) == 2 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
+                    if (saveSelect.highlightSave(KeysOnly, pad, true) == 2 && pad.Buttons.A == ButtonState.Released && oldpad.Buttons.A == ButtonState.Pressed)
                     {
                         menu.createButtons();
                         gameState = GameState.Menu;

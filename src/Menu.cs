@@ -162,7 +162,7 @@ namespace RedRobotRevenge
         /// Returns the index of the button under the mouse (-1 if none) in mouse mode, or else the
         /// gamepad selection after wrapping up and down.
         /// </summary>
-        public int hightlightSave(bool keysandmouse, GamePadState pad, bool contin)
+        public int highlightSave(bool keysandmouse, GamePadState pad, bool contin)
         {
             if (keysandmouse)
             {

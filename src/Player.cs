@@ -19,7 +19,7 @@ namespace RedRobotRevenge
     class Player : Weight
     {
         /// <summary>
-        /// Run animation counter. assightSprite keeps it between 2 and 33 and turns it into a frame
+        /// Run animation counter. assignSprite keeps it between 2 and 33 and turns it into a frame
         /// number with (runCount + 3) / 3.
         /// </summary>
         private int runCount = 1;
@@ -198,7 +198,7 @@ namespace RedRobotRevenge
 
                 // The sprite is picked from this frame's collision flags, before jumping and
                 // gravity change the position again.
-                assightSprite();
+                assignSprite();
 
                 if (spawn == false)
                    updateJumps();
@@ -274,7 +274,7 @@ namespace RedRobotRevenge
         /// <summary>
         /// Picks the sprite for the current state.
         /// </summary>
-        private void assightSprite()
+        private void assignSprite()
         {
             if (isJumping() == true) // In the air
             {
