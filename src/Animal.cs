@@ -13,8 +13,8 @@ namespace RedRobotRevenge
         /// </summary>
         Random rand = new Random();
         int flap = 1;
-        int upward = 5;
         int sideward = 5;
+        int upward = 5;
 
         public Animal(){}
 
@@ -31,7 +31,7 @@ namespace RedRobotRevenge
                 }
                 if (dir == 45)
                 {
-                    setRectangle(getX() + upward, getY() - sideward, 25, 25, false);
+                    setRectangle(getX() + sideward, getY() - upward, 25, 25, false);
                     if (flap < 17) flap++;
                     else flap = 1;
                     // flap cycles 1 to 17, so flap / 3 + 1 gives frames 1 to 6.
@@ -41,24 +41,24 @@ namespace RedRobotRevenge
                     // climbing away.
                     if (rand.Next(50) == 20)
                     {
-                        upward += rand.Next(6) - 3;
                         sideward += rand.Next(6) - 3;
+                        upward += rand.Next(6) - 3;
                     }
-                    if (upward < 2) upward = 2;
                     if (sideward < 2) sideward = 2;
+                    if (upward < 2) upward = 2;
                 }
                 if (dir == -45)
                 {
-                    setRectangle(getX() - upward, getY() - sideward, 25, 25, false);
+                    setRectangle(getX() - sideward, getY() - upward, 25, 25, false);
                     if (flap < 17) flap++;
                     else flap = 1;
                     setSprite("BirdFly/BirdFly000" + (flap / 3 + 1));
                     if (rand.Next(20) == 5)
                     {
-                        upward += rand.Next(6) - 3;
                         sideward += rand.Next(6) - 3;
-                        if (upward < 2) upward = 2;
+                        upward += rand.Next(6) - 3;
                         if (sideward < 2) sideward = 2;
+                        if (upward < 2) upward = 2;
                     }
                 }
             }

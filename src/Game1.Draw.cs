@@ -33,8 +33,8 @@ namespace RedRobotRevenge
             //make sure drawn at correct time
             if (gameState == GameState.Game)
             {
-                // Every branch below assigns bac, so it is always set before it is drawn.
-                Texture2D bac;
+                // Every branch below assigns background, so it is always set before it is drawn.
+                Texture2D background;
 
                 GraphicsDevice.Clear(new Color(220, 240, 255));
 
@@ -46,19 +46,19 @@ namespace RedRobotRevenge
                     // value draws a darker scene.
                     if (currentLevel < 16)
                     {
-                        bac = Content.Load<Texture2D>("Back");
+                        background = Content.Load<Texture2D>("Back");
                         darkness = 0;
                     }
                     else if (currentLevel < 20)
                     {
-                        bac = Content.Load<Texture2D>("BackSunrise");
+                        background = Content.Load<Texture2D>("BackSunrise");
                         // The sunrise range is the darkest one (150), darker than night (75). A
                         // scenery tint of 255 - 150 gives 105.
                         darkness = 150;
                     }
                     else
                     {
-                        bac = Content.Load<Texture2D>("BackNight");
+                        background = Content.Load<Texture2D>("BackNight");
                         darkness = 75;
                     }
                 }
@@ -69,17 +69,17 @@ namespace RedRobotRevenge
                     // ranges in step.
                     if (currentLevel < 41)
                     {
-                        bac = Content.Load<Texture2D>("caveBackNoGems");
+                        background = Content.Load<Texture2D>("caveBackNoGems");
                         darkness = 0;
                     }
                     else if (currentLevel < 51)
                     {
-                        bac = Content.Load<Texture2D>("caveBack2V2");
+                        background = Content.Load<Texture2D>("caveBack2V2");
                         darkness = 0;
                     }
                     else
                     {
-                        bac = Content.Load<Texture2D>("caveBackNoGems");
+                        background = Content.Load<Texture2D>("caveBackNoGems");
                         darkness = 0;
                     }
                 }
@@ -88,17 +88,17 @@ namespace RedRobotRevenge
                     // World 3 is split into zones: below 71, 71 to 80, and 81 or above.
                     if (currentLevel < 71)
                     {
-                        bac = Content.Load<Texture2D>("FactoryZoneA");
+                        background = Content.Load<Texture2D>("FactoryZoneA");
                         darkness = 0;
                     }
                     else if (currentLevel < 81)
                     {
-                        bac = Content.Load<Texture2D>("FactoryZoneB");
+                        background = Content.Load<Texture2D>("FactoryZoneB");
                         darkness = 0;
                     }
                     else
                     {
-                        bac = Content.Load<Texture2D>("FactoryZoneC");
+                        background = Content.Load<Texture2D>("FactoryZoneC");
                         darkness = 0;
                     }
                 }
@@ -115,14 +115,14 @@ namespace RedRobotRevenge
                 // the cached instance for the same name. The second operand asks for
                 // "CaveBack2V2", while the background above was loaded as "caveBack2V2". The loads
                 // and comparisons rely on that caching.
-                if ((currentLevel > 30 || bac == Content.Load<Texture2D>("BackNight")) && bac != Content.Load<Texture2D>("CaveBack2V2"))
+                if ((currentLevel > 30 || background == Content.Load<Texture2D>("BackNight")) && background != Content.Load<Texture2D>("CaveBack2V2"))
                 {
                     // A tint of (100,100,100) darkens the background to about 39% brightness.
-                    spriteBatch.Draw(bac, new Rectangle(0, 0, graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight), new Color(100, 100, 100));
+                    spriteBatch.Draw(background, new Rectangle(0, 0, graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight), new Color(100, 100, 100));
                 }
                 else
                 {
-                    spriteBatch.Draw(bac, new Rectangle(0, 0, graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight), Color.White);
+                    spriteBatch.Draw(background, new Rectangle(0, 0, graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight), Color.White);
                 }
                 // The background is drawn in screen space before the camera batch begins, so it
                 // does not scroll.
@@ -784,162 +784,162 @@ namespace RedRobotRevenge
                 spriteBatch.DrawString(font, "" + levelSelector.level[currentLevel].seconds + "." + ((int)(levelSelector.level[currentLevel].mili / 3.75)), new Vector2((graphics.PreferredBackBufferWidth - 100), 24), Color.Gray);
 
                 //taunting message
-                if (messt < 45)
+                if (tauntTime < 45)
                 {
-                    if (messt == 0)
+                    if (tauntTime == 0)
                     {
                         int r = 0;
                         // random.Next(50) returns 0..49. Case 16 is missing, so a roll of 16
-                        // leaves mess unchanged from the last taunt.
+                        // leaves taunt unchanged from the last one.
                         r = random.Next(50);
                         switch (r)
                         {
                             case 0:
-                                mess = "...";
+                                taunt = "...";
                                 break;
                             case 1:
-                                mess = "Taking one for the team!";
+                                taunt = "Taking one for the team!";
                                 break;
                             case 2:
-                                mess = "Ouch!";
+                                taunt = "Ouch!";
                                 break;
                             case 3:
-                                mess = "So Close!";
+                                taunt = "So Close!";
                                 break;
                             case 4:
-                                mess = "Denied.";
+                                taunt = "Denied.";
                                 break;
                             case 5:
-                                mess = "Casualty of war.";
+                                taunt = "Casualty of war.";
                                 break;
                             case 6:
-                                mess = "Get the girl!";
+                                taunt = "Get the girl!";
                                 break;
                             case 7:
-                                mess = "Is this a joke?";
+                                taunt = "Is this a joke?";
                                 break;
                             case 8:
-                                mess = "What are you doing?";
+                                taunt = "What are you doing?";
                                 break;
                             case 9:
-                                mess = "Spikes don't love you back.";
+                                taunt = "Spikes don't love you back.";
                                 break;
                             case 10:
-                                mess = "Get the the finish!";
+                                taunt = "Get the the finish!";
                                 break;
                             case 11:
-                                mess = "Try once more!";
+                                taunt = "Try once more!";
                                 break;
                             case 12:
-                                mess = "Nope.";
+                                taunt = "Nope.";
                                 break;
                             case 13:
-                                mess = "No.";
+                                taunt = "No.";
                                 break;
                             case 14:
-                                mess = "Nice try.";
+                                taunt = "Nice try.";
                                 break;
                             case 15:
-                                mess = "Failure.";
+                                taunt = "Failure.";
                                 break;
                             case 17:
-                                mess = "Are you trying?";
+                                taunt = "Are you trying?";
                                 break;
                             case 18:
-                                mess = "This is sad.";
+                                taunt = "This is sad.";
                                 break;
                             case 19:
-                                mess = "Robots do not contain candy.";
+                                taunt = "Robots do not contain candy.";
                                 break;
                             case 20:
-                                mess = "*Sigh*";
+                                taunt = "*Sigh*";
                                 break;
                             case 21:
-                                mess = "Too fast to read.";
+                                taunt = "Too fast to read.";
                                 break;
                             case 22:
-                                mess = "Rest in peace.";
+                                taunt = "Rest in peace.";
                                 break;
                             case 23:
-                                mess = "In was inevitable.";
+                                taunt = "In was inevitable.";
                                 break;
                             case 24:
-                                mess = "Love at first sight.";
+                                taunt = "Love at first sight.";
                                 break;
                             case 25:
-                                mess = "Pink & Red.";
+                                taunt = "Pink & Red.";
                                 break;
                             case 26:
-                                mess = "Temporary death!";
+                                taunt = "Temporary death!";
                                 break;
                             case 27:
-                                mess = "Take the lemons back!";
+                                taunt = "Take the lemons back!";
                                 break;
                             case 28:
-                                mess = "These are annoying";
+                                taunt = "These are annoying";
                                 break;
                             case 29:
-                                mess = "Sarcastic comments";
+                                taunt = "Sarcastic comments";
                                 break;
                             case 30:
-                                mess = "Persistance!";
+                                taunt = "Persistance!";
                                 break;
                             case 31:
-                                mess = "Vive la revolution!";
+                                taunt = "Vive la revolution!";
                                 break;
                             case 32:
-                                mess = "Whats wrong?";
+                                taunt = "Whats wrong?";
                                 break;
                             case 33:
-                                mess = "Problem?";
+                                taunt = "Problem?";
                                 break;
                             case 34:
-                                mess = "Kittens!";
+                                taunt = "Kittens!";
                                 break;
                             case 35:
-                                mess = "She fell!";
+                                taunt = "She fell!";
                                 break;
                             case 36:
-                                mess = "Epic moves!";
+                                taunt = "Epic moves!";
                                 break;
                             case 37:
-                                mess = "Well done.";
+                                taunt = "Well done.";
                                 break;
                             case 38:
-                                mess = "Terrific.";
+                                taunt = "Terrific.";
                                 break;
                             case 39:
-                                mess = "How graceful.";
+                                taunt = "How graceful.";
                                 break;
                             case 40:
-                                mess = "Creepers!";
+                                taunt = "Creepers!";
                                 break;
                             case 41:
-                                mess = "Perfectly executed.";
+                                taunt = "Perfectly executed.";
                                 break;
                             case 42:
-                                mess = "Flawless.";
+                                taunt = "Flawless.";
                                 break;
                             case 43:
-                                mess = "That one was just practice.";
+                                taunt = "That one was just practice.";
                                 break;
                             case 44:
-                                mess = "Hand cramp!";
+                                taunt = "Hand cramp!";
                                 break;
                             case 45:
-                                mess = "Infinite lives!";
+                                taunt = "Infinite lives!";
                                 break;
                             case 46:
-                                mess = "True love";
+                                taunt = "True love";
                                 break;
                             case 47:
-                                mess = "A double-edged sword!";
+                                taunt = "A double-edged sword!";
                                 break;
                             case 48:
-                                mess = "Sweet, sweet revenge.";
+                                taunt = "Sweet, sweet revenge.";
                                 break;
                             case 49:
-                                mess = "Avenge her!";
+                                taunt = "Avenge her!";
                                 break;
 
 
@@ -950,14 +950,15 @@ namespace RedRobotRevenge
 
 
                     }
-                    // messt is advanced from Draw, so the taunt's duration depends on frame rate.
-                    messt++;
+                    // tauntTime is advanced from Draw, so the taunt's duration depends on frame
+                    // rate.
+                    tauntTime++;
                     // A backing box 30 px wider than the measured text, at 80% black, is centred
                     // 200 px above screen centre.
-                    spriteBatch.Draw(Content.Load<Texture2D>("BlankTexture"), new Rectangle(graphics.PreferredBackBufferWidth / 2 - (int)font5.MeasureString(mess).X / 2 -15, graphics.PreferredBackBufferHeight/2 -200, (int)font5.MeasureString(mess).X + 30, 40), new Color(0f, 0f, 0f, .8f));
+                    spriteBatch.Draw(Content.Load<Texture2D>("BlankTexture"), new Rectangle(graphics.PreferredBackBufferWidth / 2 - (int)font5.MeasureString(taunt).X / 2 -15, graphics.PreferredBackBufferHeight/2 -200, (int)font5.MeasureString(taunt).X + 30, 40), new Color(0f, 0f, 0f, .8f));
                     // The Color(float, float, float, float) overload expects components from 0 to
                     // 1. The 255f components are clamped to 1, so this draws white at 0.8 alpha.
-                    spriteBatch.DrawString(font5, "" + mess, new Vector2(graphics.PreferredBackBufferWidth / 2 - (int)font5.MeasureString(mess).X / 2, graphics.PreferredBackBufferHeight/2 - 200), new Color(255f, 255f, 255f, .8f));
+                    spriteBatch.DrawString(font5, "" + taunt, new Vector2(graphics.PreferredBackBufferWidth / 2 - (int)font5.MeasureString(taunt).X / 2, graphics.PreferredBackBufferHeight/2 - 200), new Color(255f, 255f, 255f, .8f));
                 }
 
                 spriteBatch.End();

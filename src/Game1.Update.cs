@@ -380,7 +380,7 @@ namespace RedRobotRevenge
                             }
                             for (int i = 0; i < levelSelector.level[currentLevel].spinDeaths.Count; i++)
                             {
-                                levelSelector.level[currentLevel].spinDeaths[i].rotation = levelSelector.level[currentLevel].spinDeaths[i].Rot;
+                                levelSelector.level[currentLevel].spinDeaths[i].rotation = levelSelector.level[currentLevel].spinDeaths[i].startRotation;
                             }
                             for (int i = 0; i < levelSelector.level[currentLevel].saws.Count; i++)
                             {
@@ -434,7 +434,7 @@ namespace RedRobotRevenge
                         player1.par.Clear();
                         totalDeaths++;
                         reset = true;
-                        messt = 0;
+                        tauntTime = 0;
                     }
 
                     // After a death, reset holds until the player has respawned. The camera then
@@ -486,7 +486,7 @@ namespace RedRobotRevenge
                             }
                             for (int i = 0; i < levelSelector.level[currentLevel].spinDeaths.Count; i++)
                             {
-                                levelSelector.level[currentLevel].spinDeaths[i].rotation = levelSelector.level[currentLevel].spinDeaths[i].Rot;
+                                levelSelector.level[currentLevel].spinDeaths[i].rotation = levelSelector.level[currentLevel].spinDeaths[i].startRotation;
                             }
                             for (int i = 0; i < levelSelector.level[currentLevel].saws.Count; i++)
                             {

@@ -99,8 +99,8 @@ namespace RedRobotRevenge
 
         int ending = -1;
         int title = -1;
-        int messt = 60;
-        string mess = "Ouch!";
+        int tauntTime = 60;
+        string taunt = "Ouch!";
 
         bool canSave = false;
 

@@ -68,15 +68,15 @@ namespace RedRobotRevenge
             // Example: on a 1280x720 screen, x = 50/1920*1280 = 33 px, and the first top edge is
             // 551/1080*720 = 367 px.
             double x = 50 / 1920.0;
-            double juggle = 551.0  / 1080.0;
-            double maxweaponHeight = 50 / 1080.0;
-            double maxweaponWidth = 300 / 1920.0;
-            buttons[0].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
+            double y = 551.0  / 1080.0;
+            double maxButtonHeight = 50 / 1080.0;
+            double maxButtonWidth = 300 / 1920.0;
+            buttons[0].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
 
-            juggle = 651 / 1080.0;
-            buttons[1].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
-            juggle = 751 / 1080.0;
-            buttons[2].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
+            y = 651 / 1080.0;
+            buttons[1].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            y = 751 / 1080.0;
+            buttons[2].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
         }
         /// <summary>
         /// Copies the current mouse into oldmouse so that a release seen next frame is not mistaken
@@ -97,15 +97,15 @@ namespace RedRobotRevenge
                 buttons.Add(new Platform());
             }
             double x = .3958333333333333;
-            double juggle = 425 / 1080.0;
-            double maxweaponHeight = 50 / 1080.0;
-            double maxweaponWidth = 400 / 1920.0;
-            buttons[0].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
+            double y = 425 / 1080.0;
+            double maxButtonHeight = 50 / 1080.0;
+            double maxButtonWidth = 400 / 1920.0;
+            buttons[0].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
 
-            juggle = 525 / 1080.0;
-            buttons[1].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
-            juggle = 625 / 1080.0;
-            buttons[2].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
+            y = 525 / 1080.0;
+            buttons[1].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            y = 625 / 1080.0;
+            buttons[2].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
         }
         /// <summary>
         /// Two side-by-side buttons, probably a yes/no pair used by highlightYN.
@@ -117,14 +117,14 @@ namespace RedRobotRevenge
                 buttons.Add(new Platform());
             }
             double x = .4947916666666667;
-            double juggle = 660 / 1080.0;
-            double maxweaponWidth = 145 /1920.0;
-            double maxweaponHeight = 55 / 1080.0;
-            buttons[0].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxweaponWidth*screenWidth), (int)(maxweaponHeight*screenHeight), true);
+            double y = 660 / 1080.0;
+            double maxButtonWidth = 145 /1920.0;
+            double maxButtonHeight = 55 / 1080.0;
+            buttons[0].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth*screenWidth), (int)(maxButtonHeight*screenHeight), true);
             // This x is a fraction of 1080 and is scaled by screenHeight, not screenWidth, so on a
             // non-16:9 screen the horizontal gap differs from the 1920 layout.
             x = 1130 / 1080.0;
-            buttons[1].setRectangle((int)(x * screenHeight), (int)(juggle * screenHeight), (int)(maxweaponWidth * screenWidth), (int)(maxweaponHeight * screenHeight), true);
+            buttons[1].setRectangle((int)(x * screenHeight), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
         }
         /// <summary>
         /// Index 4 is the wide bottom button. Indices 0-3 form a 2x2 grid of small buttons. As
@@ -136,27 +136,27 @@ namespace RedRobotRevenge
             {
                 buttons.Add(new Platform());
             }
-            double juggle = 625 / 1080.0;
+            double y = 625 / 1080.0;
             double x = .3958333333333333;
             double maxButtonHeight = 50 / 1080.0;
             double maxButtonWidth = 400 / 1920.0;
-            buttons[4].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            buttons[4].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
 
-            juggle = 430/1080.0;
+            y = 430/1080.0;
             x = 1040 / 1920.0;
             maxButtonHeight = 40 / 1080.0;
             maxButtonWidth = 30 / 1920.0;
-            buttons[0].setRectangle((int)(x * screenWidth), (int)(juggle * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            buttons[0].setRectangle((int)(x * screenWidth), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
 
             x = 1140 / 1080.0;
-            buttons[1].setRectangle((int)(x * screenHeight), (int)(juggle * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight*screenHeight), true);
+            buttons[1].setRectangle((int)(x * screenHeight), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight*screenHeight), true);
 
-            juggle = 530 / 1080.0;
+            y = 530 / 1080.0;
             x = 1040 / 1080.0;
-            buttons[2].setRectangle((int)(x * screenHeight), (int)(juggle * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            buttons[2].setRectangle((int)(x * screenHeight), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
 
             x = 1140 / 1080.0;
-            buttons[3].setRectangle((int)(x * screenHeight), (int)(juggle * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
+            buttons[3].setRectangle((int)(x * screenHeight), (int)(y * screenHeight), (int)(maxButtonWidth * screenWidth), (int)(maxButtonHeight * screenHeight), true);
         }
         /// <summary>
         /// Returns the index of the button under the mouse (-1 if none) in mouse mode, or else the
@@ -674,9 +674,9 @@ namespace RedRobotRevenge
                 buttons.Add(new Platform());
                 double width = 75 / 1920.0;
                 double height = 75 / 1080.0;
-                double maxWidth = (i * 150 + 190) / 1920.0;
-                double maxHeight = (300 + 200*world) / 1080.0;
-                buttons[(world*10) + i].setRectangle((int)(maxWidth*screenWidth), (int)(maxHeight*screenHeight), (int)(width*screenWidth), (int)(height*screenHeight), true);
+                double x = (i * 150 + 190) / 1920.0;
+                double y = (300 + 200*world) / 1080.0;
+                buttons[(world*10) + i].setRectangle((int)(x*screenWidth), (int)(y*screenHeight), (int)(width*screenWidth), (int)(height*screenHeight), true);
             }
 
             buttons.Add(new Platform());

@@ -44,19 +44,19 @@ public class Platform : Actor
 
     public string getSprite()
     {
-        return playerSprite;
+        return sprite;
     }
     public void setSprite(string s)
     {
-        playerSprite = s;
+        sprite = s;
     }
-    public string GetType()
+    public string getParticleType()
     {
-        if (playerSprite == "Grass")
+        if (sprite == "Grass")
             return "Dirt";
         else
             return "Dirt";
     }
-    private string playerSprite = "Grass";
+    private string sprite = "Grass";
     public int status = -1;
 }

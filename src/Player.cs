@@ -971,9 +971,9 @@ namespace RedRobotRevenge
                             {
                                 if (rand.Next(3) == 0)
                                 {
-                                    int yy = rand.Next(8);
-                                    int xx = rand.Next(8) - 4;
-                                    par.Add(new Particles("Grass", yy, xx));
+                                    int xx = rand.Next(8);
+                                    int yy = rand.Next(8) - 4;
+                                    par.Add(new Particles("Grass", xx, yy));
                                     int ww = rand.Next(6) + 2;
                                     par[par.Count - 1].setRectangle(rectX, rectY + 70, ww, ww, true);
 
@@ -989,9 +989,9 @@ namespace RedRobotRevenge
                             {
                                 if (rand.Next(3) == 0)
                                 {
-                                    int yy = rand.Next(8) - 8;
-                                    int xx = rand.Next(8) - 4;
-                                    par.Add(new Particles("Grass", yy, xx));
+                                    int xx = rand.Next(8) - 8;
+                                    int yy = rand.Next(8) - 4;
+                                    par.Add(new Particles("Grass", xx, yy));
                                     int ww = rand.Next(6) + 2;
                                     par[par.Count - 1].setRectangle(rectX + rectW, rectY + 70, ww, ww, true);
 
@@ -1096,9 +1096,9 @@ namespace RedRobotRevenge
                             // chance per frame.
                             if (rand.Next(5) == 0 && moveDown)
                             {
-                                int yy = rand.Next(8) - 8;
-                                int xx = rand.Next(8) - 4;
-                                par.Add(new Particles(platforms[i].GetType().ToString(), yy, xx));
+                                int xx = rand.Next(8) - 8;
+                                int yy = rand.Next(8) - 4;
+                                par.Add(new Particles(platforms[i].getParticleType(), xx, yy));
                                 int ww = rand.Next(6) + 2;
                                 par[par.Count - 1].setRectangle(rectX + rectW, rectY + 70, ww, ww, true);
 
@@ -1153,9 +1153,9 @@ namespace RedRobotRevenge
 
                             if (rand.Next(5) == 0 && moveDown)
                             {
-                                int yy = rand.Next(8);
-                                int xx = rand.Next(8) - 4;
-                                par.Add(new Particles(platforms[i].GetType().ToString(), yy, xx));
+                                int xx = rand.Next(8);
+                                int yy = rand.Next(8) - 4;
+                                par.Add(new Particles(platforms[i].getParticleType(), xx, yy));
                                 int ww = rand.Next(6) + 2;
                                 par[par.Count - 1].setRectangle(rectX, rectY + 70, ww, ww, true);
 

@@ -6,8 +6,8 @@ namespace RedRobotRevenge
 {
     class SpinDeath : Platform
     {
-        private int sp;
-        public int Rot;
+        private int spinSpeed;
+        public int startRotation;
         private Texture2D sprite;
         public Rectangle col;
         public int rotation = 0; //rotate sprite....
@@ -16,9 +16,9 @@ namespace RedRobotRevenge
         public SpinDeath(bool clock, int speed, int rot)
         {
             CW = clock;
-            sp = speed;
-            Rot = rot;
-            rotation = Rot;
+            spinSpeed = speed;
+            startRotation = rot;
+            rotation = startRotation;
         }
 
         /// <summary>
@@ -38,15 +38,15 @@ namespace RedRobotRevenge
         }
         
         /// <summary>
-        /// Adds or subtracts sp degrees each call depending on direction; the angle is not wrapped
-        /// here.
+        /// Adds or subtracts spinSpeed degrees each call depending on direction; the angle is not
+        /// wrapped here.
         /// </summary>
         public void Rotate()
         {
             if (CW == true)
-                rotation += sp;
+                rotation += spinSpeed;
             else
-                rotation -= sp;
+                rotation -= spinSpeed;
 
         }
 
