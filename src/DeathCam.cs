@@ -105,15 +105,13 @@ namespace RedRobotRevenge
             {
                 if (count < camxys.Count)
                 {
-                    Microsoft.Xna.Framework.Vector2 xy = new Microsoft.Xna.Framework.Vector2(camxys[count].X, camxys[count].Y);
-                    return xy;
+                    return camxys[count];
                 }
                 else
                 {
                     // Past the end, holds on the frame two back; count steps by two, so count - 2
                     // was the last frame shown.
-                    Microsoft.Xna.Framework.Vector2 xy = new Microsoft.Xna.Framework.Vector2(camxys[count - 2].X, camxys[count - 2].Y);
-                    return xy;
+                    return camxys[count - 2];
                 }
             }
             else

@@ -267,7 +267,7 @@ namespace RedRobotRevenge
                     for (int j = 0; j < levelSelector.level[currentLevel].discCreator.Count(); j++)
                         for (int k = 0; k < levelSelector.level[currentLevel].discCreator[j].disc.Count; k++)
                             if (levelSelector.level[currentLevel].discCreator[j].disc[k].lethal)
-                                spriteBatch.Draw(Content.Load<Texture2D>("Star"), levelSelector.level[currentLevel].discCreator[j].disc[k].getRectangle(true), null, new Color(211 - darkness, 211 - darkness, 211 - darkness), (float)(levelSelector.level[currentLevel].discCreator[j].disc[k].getRotation()), levelSelector.level[currentLevel].discCreator[j].disc[k].getOrigin(), SpriteEffects.None, 0);
+                                spriteBatch.Draw(Content.Load<Texture2D>("Star"), levelSelector.level[currentLevel].discCreator[j].disc[k].getRectangle(true), null, new Color(211 - darkness, 211 - darkness, 211 - darkness), levelSelector.level[currentLevel].discCreator[j].disc[k].getRotation(), levelSelector.level[currentLevel].discCreator[j].disc[k].getOrigin(), SpriteEffects.None, 0);
 
                     // Debris from exploded discs is drawn only while a disc's ex is non-null.
                     for (int j = 0; j < levelSelector.level[currentLevel].discCreator.Count(); j++)
@@ -312,7 +312,7 @@ namespace RedRobotRevenge
                         }
                         // The saw is drawn at its rectangle centre with origin (50,50). This
                         // centres it correctly only if the Saw texture is 100x100.
-                        spriteBatch.Draw(Content.Load<Texture2D>("Saw"), new Rectangle(levelSelector.level[currentLevel].saws[i].getRectangle().X + levelSelector.level[currentLevel].saws[i].getRectangle().Width / 2, levelSelector.level[currentLevel].saws[i].getRectangle().Y + levelSelector.level[currentLevel].saws[i].getRectangle().Height / 2, levelSelector.level[currentLevel].saws[i].getRectangle().Width, levelSelector.level[currentLevel].saws[i].getRectangle().Height), null, new Color(211 - darkness, 211 - darkness, 211 - darkness), (float)(levelSelector.level[currentLevel].saws[i].getRotation()), new Vector2(50, 50), SpriteEffects.None, 0);
+                        spriteBatch.Draw(Content.Load<Texture2D>("Saw"), new Rectangle(levelSelector.level[currentLevel].saws[i].getRectangle().X + levelSelector.level[currentLevel].saws[i].getRectangle().Width / 2, levelSelector.level[currentLevel].saws[i].getRectangle().Y + levelSelector.level[currentLevel].saws[i].getRectangle().Height / 2, levelSelector.level[currentLevel].saws[i].getRectangle().Width, levelSelector.level[currentLevel].saws[i].getRectangle().Height), null, new Color(211 - darkness, 211 - darkness, 211 - darkness), levelSelector.level[currentLevel].saws[i].getRotation(), new Vector2(50, 50), SpriteEffects.None, 0);
                     }
 
                     //Spin Deaths
@@ -788,11 +788,9 @@ namespace RedRobotRevenge
                 {
                     if (tauntTime == 0)
                     {
-                        int r = 0;
                         // random.Next(50) returns 0..49. Case 16 is missing, so a roll of 16
                         // leaves taunt unchanged from the last one.
-                        r = random.Next(50);
-                        switch (r)
+                        switch (random.Next(50))
                         {
                             case 0:
                                 taunt = "...";
@@ -1402,11 +1400,11 @@ namespace RedRobotRevenge
                         {
                             if (levelSelector.level[i + 1 + (30 * (world - 1))].PartGet)
                             {
-                                spriteBatch.Draw(Content.Load<Texture2D>("MachinePart"), new Rectangle((int)(levelSelect.buttons[i].rectX + starOff - 10), (int)(levelSelect.buttons[i].rectY + starOff), (int)15, (int)15), Color.White);
+                                spriteBatch.Draw(Content.Load<Texture2D>("MachinePart"), new Rectangle((int)(levelSelect.buttons[i].rectX + starOff - 10), (int)(levelSelect.buttons[i].rectY + starOff), 15, 15), Color.White);
                             }
                             else
                             {
-                                spriteBatch.Draw(Content.Load<Texture2D>("MachinePartGray"), new Rectangle((int)(levelSelect.buttons[i].rectX + starOff - 10), (int)(levelSelect.buttons[i].rectY + starOff), (int)15, (int)15), Color.White);
+                                spriteBatch.Draw(Content.Load<Texture2D>("MachinePartGray"), new Rectangle((int)(levelSelect.buttons[i].rectX + starOff - 10), (int)(levelSelect.buttons[i].rectY + starOff), 15, 15), Color.White);
                             }
                         }
                     }

@@ -504,7 +504,7 @@ namespace RedRobotRevenge
                 // holders counts the stars of levels 1 to 90 plus one per collected part in levels
                 // 6 to 90, and 355 is used as the maximum of that sum. Integer truncation applies,
                 // so 177 of 355 gives 49.86, which is stored as 49 percent.
-                totalProgress = (int)(((double)holders / (double)355) * 100);
+                totalProgress = (int)(((double)holders / 355) * 100);
 
                 IAsyncResult r = device.BeginOpenContainer(containerName, null, null);
 
@@ -584,7 +584,7 @@ namespace RedRobotRevenge
 
             // Same progress formula as the callback save. Keep all four copies (two saves, two
             // loads) in step, or the percentage will differ depending on which path ran last.
-            totalProgress = (int)(((double)holders / (double)355) * 100);
+            totalProgress = (int)(((double)holders / 355) * 100);
 
             // This overload does not ask for a device. It uses the field device as set by an
             // earlier selector call and requires it to be non-null.
@@ -675,7 +675,7 @@ namespace RedRobotRevenge
                     // Progress is recomputed after loading, so it matches the restored per-level
                     // data. An empty save (PartGet count of 1 or less) leaves the level data as it
                     // was but still takes max and totalDeaths from the file.
-                    totalProgress = (int)(((double)holders / (double)355) * 100);
+                    totalProgress = (int)(((double)holders / 355) * 100);
                 }
                 else container.Dispose();
             }
@@ -737,7 +737,7 @@ namespace RedRobotRevenge
 
                 // Same recomputation as the callback load. The totals come from levelSelector, not
                 // from the file.
-                totalProgress = (int)(((double)holders / (double)355) * 100);
+                totalProgress = (int)(((double)holders / 355) * 100);
             }
             else container.Dispose();
         }

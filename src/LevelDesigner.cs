@@ -26,7 +26,6 @@ namespace RedRobotRevenge
         public void AddPlatforms(List<Platform> platforms, Vector2 cam, List<Spike> spikes, List<DiscCreator> discCreators)
         {
             mouse = Mouse.GetState();
-            Random rand = new Random();
 
             //CHANGES THE BOOLEAN VALUE TO ONLY PLACE ONE BLOCK AT A TIME
             if (mouse.LeftButton == ButtonState.Released)

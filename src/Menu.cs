@@ -168,7 +168,7 @@ namespace RedRobotRevenge
             {
                 for (int i = 0; i < buttons.Count; i++)
                 {
-                    Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
+                    Rectangle rect = new Rectangle(mouse.X, mouse.Y, 0, 0);
                     if (rect.Intersects(buttons[i].getRectangle()))
                     {
                         return i;
@@ -242,7 +242,7 @@ namespace RedRobotRevenge
             {
                 for (int i = 0; i < buttons.Count; i++)
                 {
-                    Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
+                    Rectangle rect = new Rectangle(mouse.X, mouse.Y, 0, 0);
                     if (rect.Intersects(buttons[i].getRectangle()))
                     {
                         return i;
@@ -289,7 +289,7 @@ namespace RedRobotRevenge
             }
             if (keysandmouse)
             {
-                Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
+                Rectangle rect = new Rectangle(mouse.X, mouse.Y, 0, 0);
 
                 for (int i = 0; i < buttons.Count; i++)
                 {
@@ -694,7 +694,7 @@ namespace RedRobotRevenge
             {
                 for (int i = 0; i < buttons.Count; i++)
                 {
-                    Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
+                    Rectangle rect = new Rectangle(mouse.X, mouse.Y, 0, 0);
                     if (rect.Intersects(buttons[i].getRectangle()))
                     {
                         // Only one call a frame, so oldmouse is updated before returning.
@@ -718,7 +718,7 @@ namespace RedRobotRevenge
             {
                 for (int i = 0; i < buttons.Count; i++)
                 {
-                    Rectangle rect = new Rectangle((int)mouse.X, (int)mouse.Y, 0, 0);
+                    Rectangle rect = new Rectangle(mouse.X, mouse.Y, 0, 0);
                     if (rect.Intersects(buttons[i].getRectangle()))
                     {
                         return i;

@@ -48,7 +48,6 @@ namespace RedRobotRevenge
         /// jumps and jumps are skipped, so the player only falls to the ground.
         /// </summary>
         public bool spawn = true;
-        private double x;
 
         private int screenWidth;
         private int screenHeight;
@@ -162,8 +161,7 @@ namespace RedRobotRevenge
                 if (spawn == false)
                     movePlayer();
 
-                List<Platform> plat;
-                plat = new List<Platform>();
+                List<Platform> plat = new List<Platform>();
                 numofPlats = platforms.Count;
 
                 // Plain platforms must come first and falling platforms after them.
@@ -452,8 +450,7 @@ namespace RedRobotRevenge
                 {
                     // Otherwise the step is truncated to whole pixels. Momentum 10 gives 13, and
                     // momentum 0.7 gives 0.
-                    x = momentum * 1.3;
-                    rectX += (int)x;
+                    rectX += (int)(momentum * 1.3);
                 }
             }
         }
@@ -710,7 +707,7 @@ namespace RedRobotRevenge
                     {
                         for (int j = 0; j < spikes[i].rectW / spikes[i].getSpikeLength(); ++j)
                         {
-                            Rectangle rect2 = new Rectangle((int)spikes[i].getX() + (j * (int)spikes[i].getSpikeLength()), (int)spikes[i].getY(), (int)spikes[i].getSpikeLength(), (int)spikes[i].getHeight());
+                            Rectangle rect2 = new Rectangle((int)spikes[i].getX() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getY(), spikes[i].getSpikeLength(), (int)spikes[i].getHeight());
                             if (intersectsPixel(rect2, spikeCol, rect, playerColor))
                             {
                                 momentum = 0;
@@ -731,7 +728,7 @@ namespace RedRobotRevenge
                     {
                         for (int j = 0; j < spikes[i].rectH / spikes[i].getSpikeLength(); ++j)
                         {
-                            Rectangle rect2 = new Rectangle((int)spikes[i].getX(), (int)spikes[i].getY() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getWidth(), (int)spikes[i].getSpikeLength());
+                            Rectangle rect2 = new Rectangle((int)spikes[i].getX(), (int)spikes[i].getY() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getWidth(), spikes[i].getSpikeLength());
                             if (intersectsPixel(rect2, spikeCol, rect, playerColor))
                             {
                                 momentum = 0;
@@ -761,7 +758,7 @@ namespace RedRobotRevenge
                         {
                             for (int j = 0; j < spikes[i].rectW / spikes[i].getSpikeLength(); ++j)
                             {
-                                Rectangle rect2 = new Rectangle((int)spikes[i].getX() + (j * (int)spikes[i].getSpikeLength()), (int)spikes[i].getY(), (int)spikes[i].getSpikeLength(), (int)spikes[i].getHeight());
+                                Rectangle rect2 = new Rectangle((int)spikes[i].getX() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getY(), spikes[i].getSpikeLength(), (int)spikes[i].getHeight());
                                 if (intersectsPixel(rect2, spikeCol, rect, playerColor))
                                 {
                                     momentum = 0;
@@ -778,7 +775,7 @@ namespace RedRobotRevenge
                         {
                             for (int j = 0; j < spikes[i].rectH / spikes[i].getSpikeLength(); ++j)
                             {
-                                Rectangle rect2 = new Rectangle((int)spikes[i].getX(), (int)spikes[i].getY() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getWidth(), (int)spikes[i].getSpikeLength());
+                                Rectangle rect2 = new Rectangle((int)spikes[i].getX(), (int)spikes[i].getY() + (j * spikes[i].getSpikeLength()), (int)spikes[i].getWidth(), spikes[i].getSpikeLength());
                                 if (intersectsPixel(rect2, spikeCol, rect, playerColor))
                                 {
                                     momentum = 0;
