@@ -489,10 +489,10 @@ namespace RedRobotRevenge
                         if (levelSelector.level[currentLevel].spikes[i].dir == "Up" || levelSelector.level[currentLevel].spikes[i].dir == "Down")
                             for (int j = 0; j < levelSelector.level[currentLevel].spikes[i].rectW / levelSelector.level[currentLevel].spikes[i].getSpikeLength(); j++)
                             {
-                                // The spike whose index equals level.getToggled() is drawn with a
-                                // selection texture instead. Up/Down uses "SelectedBlank" offset
-                                // by 2 px; Left/Right uses "BlankSelected".
-                                if (level.getToggled() == i)
+                                // The spike whose index equals levelDesigner.getToggled() is
+                                // drawn with a selection texture instead. Up/Down uses
+                                // "SelectedBlank" offset by 2 px; Left/Right uses "BlankSelected".
+                                if (levelDesigner.getToggled() == i)
                                 {
                                     spriteBatch.Draw(Content.Load<Texture2D>("SelectedBlank"), new Rectangle((int)levelSelector.level[currentLevel].spikes[i].getX() + j*levelSelector.level[currentLevel].spikes[i].getSpikeLength()+2, (int)levelSelector.level[currentLevel].spikes[i].getY(), levelSelector.level[currentLevel].spikes[i].getSpikeLength(), (int)levelSelector.level[currentLevel].spikes[i].getHeight()), new Color(169 - darkness, 169 - darkness, 169 - darkness));
                                 }
@@ -510,7 +510,7 @@ namespace RedRobotRevenge
                         else
                             for (int j = 0; j < levelSelector.level[currentLevel].spikes[i].rectH / levelSelector.level[currentLevel].spikes[i].getSpikeLength(); j++)
                             {
-                                if (level.getToggled() == i)
+                                if (levelDesigner.getToggled() == i)
                                 {
                                     spriteBatch.Draw(Content.Load<Texture2D>("BlankSelected"), new Rectangle((int)levelSelector.level[currentLevel].spikes[i].getX(), (int)levelSelector.level[currentLevel].spikes[i].getY() + j * levelSelector.level[currentLevel].spikes[i].getSpikeLength(), (int)levelSelector.level[currentLevel].spikes[i].getWidth(), levelSelector.level[currentLevel].spikes[i].getSpikeLength()), new Color(169 - darkness, 169 - darkness, 169 - darkness));
                                 }

@@ -671,8 +671,8 @@ namespace RedRobotRevenge
                     // In keyboard-and-mouse play the level designer edits the current level.
                     if (KeysOnly)
                     {
-                        level.AddPlatforms(levelSelector.level[currentLevel].platforms, cam.getPos(), levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
-                        level.AdjustPlatforms(levelSelector.level[currentLevel].platforms, levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
+                        levelDesigner.AddPlatforms(levelSelector.level[currentLevel].platforms, cam.getPos(), levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
+                        levelDesigner.AdjustPlatforms(levelSelector.level[currentLevel].platforms, levelSelector.level[currentLevel].spikes, levelSelector.level[currentLevel].discCreator);
                     }
 
                     // T appends the current level's platforms and spikes to a text file as code

@@ -65,7 +65,7 @@ namespace RedRobotRevenge
 
         Player player1;
 
-        LevelDesigner level;
+        LevelDesigner levelDesigner;
 
         int currentLevel = 1;
         int levelMax = 1;
@@ -169,7 +169,7 @@ namespace RedRobotRevenge
             player1 = new Player(50, 0);
             player1.setStats("RightRobotStand", 32, 80);
 
-            level = new LevelDesigner();
+            levelDesigner = new LevelDesigner();
 
             int cou;
             // 100 levels are created, and the save and load loops index up to 90, so this count
@@ -257,7 +257,7 @@ namespace RedRobotRevenge
 
             player1.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
             cam.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
-            level.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
+            levelDesigner.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
             menu.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
             saveSelect.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);
             newGame.setRes(graphics.PreferredBackBufferWidth, graphics.PreferredBackBufferHeight);

@@ -69,7 +69,7 @@ namespace RedRobotRevenge.Tests
             foreach (int w in g.Tap(Keys.Space)) yield return w;
             foreach (int w in g.Tap(Keys.Right)) yield return w;
             Assert.Equal(19 * 2, g.Current.spikes[0].getWidth());
-            Assert.Equal(0, g.Get<LevelDesigner>("level").getToggled());
+            Assert.Equal(0, g.Get<LevelDesigner>("levelDesigner").getToggled());
             // Space right after the last platform is removed, and a selection left from a larger level
             foreach (Keys key in new[] { Keys.Space, Keys.Back, Keys.Space, Keys.Space })
                 foreach (int w in g.Tap(key)) yield return w;
